@@ -164,7 +164,7 @@ public class AdvSettingDlgLanguage
 	{
 		m_LanguageType = LanguageTypeParam;
 
-		if (LanguageTypeParam == LanguageType.SimChinese)
+		if (LanguageTypeParam == LanguageType.SimpleChinese)
 		{
 			LoadSimpleChinese();
 		}
@@ -177,7 +177,7 @@ public class AdvSettingDlgLanguage
 	public void SetLanguageType(LanguageType LanguageTypeParam)
 	{
 		m_LanguageType = LanguageTypeParam;
-		if (LanguageTypeParam == LanguageType.SimChinese)
+		if (LanguageTypeParam == LanguageType.SimpleChinese)
 		{
 			LoadSimpleChinese();
 		}
@@ -189,7 +189,7 @@ public class AdvSettingDlgLanguage
 
 	public void LoadLanguage(LanguageType LanguageTypeParam)
 	{
-		if (LanguageTypeParam == LanguageType.SimChinese)
+		if (LanguageTypeParam == LanguageType.SimpleChinese)
 		{
 			LoadSimpleChinese();
 		}

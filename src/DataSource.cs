@@ -18,6 +18,8 @@ public enum DataSource
     AnalysisResult = 15,
     StoreConfig=16,
     User=17,
-    FinalConfidentce = 18
+    FinalConfidentce = 18,
+    SQLite = 19,
+    Excel = ExcelTempletExport
 
 };

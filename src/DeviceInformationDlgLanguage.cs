@@ -37,7 +37,7 @@ public class DeviceInformationDlgLanguage
 	{
 		m_LanguageType = LanguageTypeParam;
 
-		if (LanguageTypeParam == LanguageType.SimChinese)
+		if (LanguageTypeParam == LanguageType.SimpleChinese)
 		{
 			LoadSimpleChinese();
 		}
@@ -50,7 +50,7 @@ public class DeviceInformationDlgLanguage
 	public void SetLanguageType(LanguageType LanguageTypeParam)
 	{
 		m_LanguageType = LanguageTypeParam;
-		if (LanguageTypeParam == LanguageType.SimChinese)
+		if (LanguageTypeParam == LanguageType.SimpleChinese)
 		{
 			LoadSimpleChinese();
 		}
@@ -62,7 +62,7 @@ public class DeviceInformationDlgLanguage
 
 	public void LoadLanguage(LanguageType LanguageTypeParam)
 	{
-		if (LanguageTypeParam == LanguageType.SimChinese)
+		if (LanguageTypeParam == LanguageType.SimpleChinese)
 		{
 			LoadSimpleChinese();
 		}

@@ -33,7 +33,7 @@ public class ExcelThreadLanguage
 	{
 		m_LanguageType = LanguageTypeParam;
 
-		if (LanguageTypeParam == LanguageType.SimChinese)
+		if (LanguageTypeParam == LanguageType.SimpleChinese)
 		{
 			LoadSimpleChinese();
 		}
@@ -46,7 +46,7 @@ public class ExcelThreadLanguage
 	public void SetLanguageType(LanguageType LanguageTypeParam)
 	{
 		m_LanguageType = LanguageTypeParam;
-		if (LanguageTypeParam == LanguageType.SimChinese)
+		if (LanguageTypeParam == LanguageType.SimpleChinese)
 		{
 			LoadSimpleChinese();
 		}
@@ -58,7 +58,7 @@ public class ExcelThreadLanguage
 
 	public void LoadLanguage(LanguageType LanguageTypeParam)
 	{
-		if (LanguageTypeParam == LanguageType.SimChinese)
+		if (LanguageTypeParam == LanguageType.SimpleChinese)
 		{
 			LoadSimpleChinese();
 		}

@@ -62,7 +62,7 @@ public class ExportExcelDlgLanguage
 	{
 		m_LanguageType = LanguageTypeParam;
 
-		if (LanguageTypeParam == LanguageType.SimChinese)
+		if (LanguageTypeParam == LanguageType.SimpleChinese)
 		{
 			LoadSimpleChinese();
 		}
@@ -75,7 +75,7 @@ public class ExportExcelDlgLanguage
 	public void SetLanguageType(LanguageType LanguageTypeParam)
 	{
 		m_LanguageType = LanguageTypeParam;
-		if (LanguageTypeParam == LanguageType.SimChinese)
+		if (LanguageTypeParam == LanguageType.SimpleChinese)
 		{
 			LoadSimpleChinese();
 		}
@@ -87,7 +87,7 @@ public class ExportExcelDlgLanguage
 
 	public void LoadLanguage(LanguageType LanguageTypeParam)
 	{
-		if (LanguageTypeParam == LanguageType.SimChinese)
+		if (LanguageTypeParam == LanguageType.SimpleChinese)
 		{
 			LoadSimpleChinese();
 		}

@@ -1,4 +1,5 @@
 using System;
+using PortableTiltMeter.FormLanguage;
 
 public class RecordQueryDlgLanguage
 {

@@ -408,6 +408,23 @@ public partial class ReadDataItem {
         return dt;
     }
 
+    // Each register holds two fields, high byte first: year (after 2000) and month, day and hour,
+    // minute and second. They are kept in the item; a value that is no valid time gives 0001-01-01 00:00:00.
+    public static DateTime GetRTCTimeNew(ReadDataItem item, ushort RTCTimeHigh, ushort RTCTimeMiddle, ushort RTCTimeLow) {
+        item.m_RTCTimeYear = 2000 + (RTCTimeHigh >> 8);
+        item.m_RTCTimeMonth = RTCTimeHigh & 0xff;
+        item.m_RTCTimeDay = RTCTimeMiddle >> 8;
+        item.m_RTCTimeHour = RTCTimeMiddle & 0xff;
+        item.m_RTCTimeMinute = RTCTimeLow >> 8;
+        item.m_RTCTimeSecond = RTCTimeLow & 0xff;
+        try {
+            return new DateTime(item.m_RTCTimeYear, item.m_RTCTimeMonth, item.m_RTCTimeDay,
+                                item.m_RTCTimeHour, item.m_RTCTimeMinute, item.m_RTCTimeSecond);
+        } catch (ArgumentOutOfRangeException) {
+            return new DateTime(1, 1, 1, 0, 0, 0);
+        }
+    }
+
     public static byte[] QueryLaserData() {
         byte[] CMD = new byte[8];
         CMD[0] = 0x01;

@@ -78,7 +78,7 @@ namespace PortableTiltMeter
         /// </summary>
         private SettingExcelExport m_SettingExcelExport;
         /// <summary>
-        /// Compared against ZH_CN and English to choose the radio column widths and the font
+        /// Compared against SimpleChinese and English to choose the radio column widths and the font
         /// family.
         /// </summary>
         private LanguageType m_LanguageType;
@@ -196,6 +196,32 @@ namespace PortableTiltMeter
         }
 
         /// <summary>
+        /// The coefficient is a whole number from 0 to 1000; anything else is shown and reset to 50.
+        /// </summary>
+        private void OntxtCoefficient_Excel_Validating(object sender, CancelEventArgs e)
+        {
+            int Coefficient;
+            string Msg = null;
+            if (!int.TryParse(this.txtCoefficient_Excel.Text, out Coefficient))
+            {
+                Msg = this.m_SystemLanguage.m_ExportExcelDlgLanguage.m_TxtCoefficient_Validating_FormatError;
+            }
+            else if (Coefficient < 0 || Coefficient > 1000)
+            {
+                Msg = this.m_SystemLanguage.m_ExportExcelDlgLanguage.m_TxtCoefficient_Validating_OutRang;
+            }
+            if (Msg != null)
+            {
+                using (MyMessageBox dlg = new MyMessageBox())
+                {
+                    dlg.Show(Msg, this.m_SystemLanguage.m_ExportExcelDlgLanguage.m_TxtDataValidating_ErrorTitle, ButtonType.OK, this.m_LanguageType);
+                }
+                this.txtCoefficient_Excel.Text = "50";
+                e.Cancel = true;
+            }
+        }
+
+        /// <summary>
         /// Replaces all designer text with strings from the language table. Each combo box is
         /// emptied and refilled in a fixed order, and that order defines the stored index. In the
         /// calculation-order lists, 0 is top-to-bottom and 1 is bottom-to-top. In the axis lists,
@@ -263,7 +289,7 @@ namespace PortableTiltMeter
             // wider columns.
             TableLayoutColumnStyleCollection myStyles = this.tableLayoutPanel5.ColumnStyles;
             myStyles.Clear();
-            if (this.m_LanguageType == LanguageType.ZH_CN)
+            if (this.m_LanguageType == LanguageType.SimpleChinese)
             {
                 myStyles.Add(new ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20));
                 myStyles.Add(new ColumnStyle(System.Windows.Forms.SizeType.Absolute, 108));
@@ -288,7 +314,7 @@ namespace PortableTiltMeter
 
         /// <summary>
         /// Picks one font family per language, with a third family for any language that is neither
-        /// ZH_CN nor English. All labels, inputs, check boxes and buttons share a single 9-point
+        /// SimpleChinese nor English. All labels, inputs, check boxes and buttons share a single 9-point
         /// Font instance, while the two radio buttons share a separate one.
         /// </summary>
         private void AdjustFont()
@@ -296,7 +322,7 @@ namespace PortableTiltMeter
             Font fontLabel;
             Font fontRadio;
 
-            if (this.m_LanguageType == LanguageType.ZH_CN)
+            if (this.m_LanguageType == LanguageType.SimpleChinese)
             {
                 fontLabel = new System.Drawing.Font("微软雅黑", 9);
                 // The radio font copies the current size and style of rtnExportSimpleExcel, which

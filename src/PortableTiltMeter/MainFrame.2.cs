@@ -2,6 +2,7 @@
 
 namespace PortableTiltMeter {
     using System ;
+    using PortableTiltMeter.FormLanguage ;
     using System.Collections.Generic ;
     using System.ComponentModel ;
     using System.Data.SQLite ;
@@ -29,7 +30,7 @@ namespace PortableTiltMeter {
             //添加逻辑再盘
             DriveInfo ChooseDe;
             string[] DriveArray = Environment.GetLogicalDrives();
-            m_RootDirectoryInfo = new System.IO.DirectoryInfo(Environment.GetFolderPath(System.Environment.SpecialFolder.System));
+            m_RootDirectoryInfo = new System.IO.DirectoryInfo(Environment.GetFolderPath(System.Environment.SpecialFolder.System) + Path.DirectorySeparatorChar);
             m_RootDirectoryInfo = m_RootDirectoryInfo.Root;
 
 
@@ -61,12 +62,13 @@ namespace PortableTiltMeter {
             foreach (string Drive in DriveArray) {
                 //功能主要将得到盘符和盘卷标体现在界面卜.
                 ChooseDe = new DriveInfo(Drive);
+                string DriveName = ChooseDe.Name.EndsWith(Path.DirectorySeparatorChar.ToString()) ? ChooseDe.Name : ChooseDe.Name + Path.DirectorySeparatorChar;
                 if (ChooseDe.IsReady == true)  {
                     RootTreeNode = new TreeNode(ChooseDe.VolumeLabel + "(" + ChooseDe.Name.Split('\\')[0] + ")");
                 } else {
                     RootTreeNode = new TreeNode(ChooseDe.DriveType.ToString() + "(" + ChooseDe.Name.Split('\\')[0] + ")");
                 }
-                RootTreeNode.Name = ChooseDe.Name;
+                RootTreeNode.Name = DriveName;
                 RootTreeNode.Tag = RootTreeNode.Name;
                 //此处通过盘类型给树节点定义不同的图片
                 switch ((int)(ChooseDe.DriveType)) {
@@ -78,7 +80,7 @@ namespace PortableTiltMeter {
 
                         RootTreeNode.Nodes.Add("...");
 
-                        m_ListDriverPathName.Add(ChooseDe.Name);
+                        m_ListDriverPathName.Add(DriveName);
                         m_ListDriverFullName.Add(RootTreeNode.Text);
 
                         break;
@@ -98,7 +100,7 @@ namespace PortableTiltMeter {
 
                         directoryTree.Nodes[0].Nodes.Add(RootTreeNode);
                         RootTreeNode.Nodes.Add("...");
-                        m_ListDriverPathName.Add(ChooseDe.Name);
+                        m_ListDriverPathName.Add(DriveName);
                         m_ListDriverFullName.Add(RootTreeNode.Text);
 
                         break;
@@ -108,7 +110,7 @@ namespace PortableTiltMeter {
                         directoryTree.Nodes[0].Nodes.Add(RootTreeNode);
                         RootTreeNode.Nodes.Add("...");
 
-                        m_ListDriverPathName.Add(ChooseDe.Name);
+                        m_ListDriverPathName.Add(DriveName);
                         m_ListDriverFullName.Add(RootTreeNode.Text);
                         break;
                     case  (int) System.IO.DriveType.CDRom :
@@ -117,7 +119,7 @@ namespace PortableTiltMeter {
                         directoryTree.Nodes[0].Nodes.Add(RootTreeNode);
                         RootTreeNode.Nodes.Add("...");
 
-                        m_ListDriverPathName.Add(ChooseDe.Name);
+                        m_ListDriverPathName.Add(DriveName);
                         m_ListDriverFullName.Add(RootTreeNode.Text);
                         break;
                 }
@@ -498,7 +500,7 @@ namespace PortableTiltMeter {
             string strDescription;
             if (m_LanguageType == LanguageType.English) {
                 strDescription = "Select A Folder...";
-            } else if (m_LanguageType == LanguageType.Chinese) {
+            } else if (m_LanguageType == LanguageType.SimpleChinese) {
                 strDescription = "选择一个文件夹";
             } else {
                 strDescription = "选择一个文件夹";
@@ -508,6 +510,7 @@ namespace PortableTiltMeter {
             fbd.Description = strDescription;
             if (fbd.ShowDialog() == DialogResult.OK) {
                 txtSaveDataDir.Text = fbd.SelectedPath;
+                SaveExportSetting();
             }
         }
 
@@ -518,6 +521,7 @@ namespace PortableTiltMeter {
         private void OnbtnExportFileClick(object sender, System.EventArgs e) {
             string[] SelectedFileFullPath = GetSelectedFileFullPath();
             if (SelectedFileFullPath.Length > 0) {
+                SaveExportSetting();
                 // 操作状态条
                 toolStripProgressBar1.Visible = true;
                 toolStripProgressBar1.Maximum = 1;
@@ -614,6 +618,7 @@ namespace PortableTiltMeter {
         private void OnbtnExportFileConditionClick(object sender, System.EventArgs e) {
             string FileFullPath = TranslateNodeTextToFilePath("NullPtrParam");
             if (FileFullPath != "") {
+                SaveExportSetting();
                 string[] TempStringArr = new String[1];
                 string FilePath;
                 FilePath = GetFileRealFullPath(FileFullPath);
@@ -743,6 +748,45 @@ namespace PortableTiltMeter {
                     }
                 }
             }
+        }
+
+        // A missing or unreadable file gives a damaged item
+        private PTMDataItem LoadFileToPTMDataItem(string FilePathParam) {
+            PTMDataItem ptmDataItem = new PTMDataItem();
+            try {
+                ptmDataItem.LoadData(new List<string>(File.ReadAllLines(FilePathParam)));
+            } catch (Exception) {
+                ptmDataItem.m_IsDataDamaged = true;
+            }
+            return ptmDataItem;
+        }
+
+        // Config.zc: one "value = KEY" line each for START DEPTH, END DEPTH, SPACING, UNIT, SENSOR NO, OPERATOR
+        private PTMConfigItem LoadFileToPTMConfigItem(string FilePathParam) {
+            PTMConfigItem ptmConfigItem = new PTMConfigItem();
+            try {
+                foreach (string Line in File.ReadAllLines(FilePathParam)) {
+                    string[] KeyValue = ptmConfigItem.GetDataFromString(Line, "=");
+                    switch (KeyValue[1]) {
+                        case "START DEPTH": ptmConfigItem.m_Start_Depth_String = KeyValue[0]; break;
+                        case "END DEPTH": ptmConfigItem.m_End_Depth_String = KeyValue[0]; break;
+                        case "SPACING": ptmConfigItem.m_Spacing_String = KeyValue[0]; break;
+                        case "UNIT": ptmConfigItem.m_Unit = KeyValue[0]; break;
+                        case "SENSOR NO": ptmConfigItem.m_SensorNumber = KeyValue[0]; break;
+                        case "OPERATOR": ptmConfigItem.m_Operator = KeyValue[0]; break;
+                    }
+                }
+                ptmConfigItem.CheckIsDataDamaged();
+                if (!ptmConfigItem.m_IsDataDamaged) {
+                    System.Globalization.CultureInfo Invariant = System.Globalization.CultureInfo.InvariantCulture;
+                    ptmConfigItem.m_Start_Depth_Float = Convert.ToSingle(ptmConfigItem.m_Start_Depth_String, Invariant);
+                    ptmConfigItem.m_End_Depth_Float = Convert.ToSingle(ptmConfigItem.m_End_Depth_String, Invariant);
+                    ptmConfigItem.m_Spacing_Float = Convert.ToSingle(ptmConfigItem.m_Spacing_String, Invariant);
+                }
+            } catch (Exception) {
+                ptmConfigItem.m_IsDataDamaged = true;
+            }
+            return ptmConfigItem;
         }
 
         private void DeleteFiles(List<DirectoryInfo> ListDirectoryInfoParam) {

@@ -1,4 +1,5 @@
 using System;
+using PortableTiltMeter.FormLanguage;
 using System.IO;
 using System.Linq;
 using System.Data.SQLite;
@@ -94,6 +95,62 @@ namespace PortableTiltMeter
                     MessageBox.Show(string.Format("The process failed: {0}", ex.ToString()), "Error");
                 }
             }
+        }
+
+        /// <summary>
+        /// 全盘格式化按钮--事件响应(仅对测斜仪设备)
+        /// </summary>
+        private void OnbtnDeleteAllFileClick(object sender, EventArgs e)
+        {
+            MainFrameLanguage Language = m_SystemLanguage.m_MainFrameLanguage;
+
+            using (MyMessageBox temp_MyMessageBox = new MyMessageBox())
+            {
+                if (!IsPTMDeviceSelected())
+                {
+                    string Msg = (TranslateNodeTextToFilePath("NullPtrParam") == "") ? Language.m_DriveNotExist_Msg : Language.m_NotTiltMeterDevice_Msg;
+                    temp_MyMessageBox.Show(Msg, Language.m_FormatTitleMsg, ButtonType.OK, m_LanguageType);
+                    return;
+                }
+                if (temp_MyMessageBox.Show(Language.m_FormatTiltMeterConfirmMsg + m_RootDirectoryInfo.FullName, Language.m_FormatTitleMsg,
+                                           ButtonType.OKCancel, m_LanguageType) != DialogResult.Yes)
+                {
+                    return;
+                }
+            }
+
+            toolStripProgressBar1.Visible = true;
+            toolStripProgressBar1.Maximum = 1;
+            toolStripProgressBar1.Value = 0;
+            toolStripStatusLabel1.Text = Language.m_DiskFormat_Running;
+            this.Refresh();
+
+            DeleteAllFiles(Directory.GetFileSystemEntries(m_RootDirectoryInfo.FullName));
+
+            if (toolStripProgressBar1.Value < toolStripProgressBar1.Maximum)
+            {
+                toolStripProgressBar1.Value = toolStripProgressBar1.Maximum;
+                toolStripStatusLabel1.Text = Language.m_DiskFormat_Completed;
+                if (Timer_RestStatusStrip.Enabled)
+                {
+                    Timer_RestStatusStrip.Stop();
+                }
+                Timer_RestStatusStrip.Start();
+            }
+
+            ReFreshTreeViewRootNode();
+        }
+
+        /// <summary>
+        /// 保存导出目录与导出顺序，下次启动时恢复
+        /// </summary>
+        private void SaveExportSetting()
+        {
+            m_DataSortingTypeForExport = rtnAscendingSort.Checked ? (int)DataSortingTypeForExport.DataSortingType_Ascending
+                                                                  : (int)DataSortingTypeForExport.DataSortingType_Descending;
+            m_Setting.SetSaveDataDir(txtSaveDataDir.Text);
+            m_Setting.SetDataSortingTypeForExport(m_DataSortingTypeForExport);
+            m_Setting.SaveToDb();
         }
 
         /// <summary>
@@ -353,7 +410,7 @@ namespace PortableTiltMeter
                                 Timer_RestStatusStrip.Start();
 
 
-                                if (m_ControlFoucsType == ControlFoucsType.RIGHT_LIST)
+                                if (m_ControlFoucsType == ControlFoucsType.FilesListFocus)
                                 {
                                     ShowFileSystemEntries(m_SelectedTreeNode);
                                     directoryTree.SelectedNode.Collapse();
@@ -413,7 +470,7 @@ namespace PortableTiltMeter
                     toolStripStatusLabel1.Text = m_SystemLanguage.m_MainFrameLanguage.m_FileOperate_Running;
                     this.Refresh();
 
-                    if (m_ControlFoucsType == ControlFoucsType.RIGHT_LIST)
+                    if (m_ControlFoucsType == ControlFoucsType.FilesListFocus)
                     {
                         //在右侧文件列表中添加钻孔,然后刷新目录树
                         int SelectIndex = GetLvwSelectedItemIndexInListDirectoryInfo();
@@ -536,7 +593,7 @@ namespace PortableTiltMeter
             int flag = 0;
             int pos = 0;
 
-            if (m_ControlFoucsType == ControlFoucsType.RIGHT_LIST)
+            if (m_ControlFoucsType == ControlFoucsType.FilesListFocus)
             {
                 // 右侧文件列表
                 int index;
@@ -615,7 +672,7 @@ namespace PortableTiltMeter
             }
 
             // 清空右侧文件列表，然后再刷新
-            if (m_SelectedTreeNode.Parent != null && m_ControlFoucsType == ControlFoucsType.LEFT_TREE)
+            if (m_SelectedTreeNode.Parent != null && m_ControlFoucsType == ControlFoucsType.DirectoryTreeFocus)
             {
                 directoryTree.SelectedNode = m_SelectedTreeNode.Parent;
             }
@@ -719,7 +776,7 @@ namespace PortableTiltMeter
                                 }
                                 Timer_RestStatusStrip.Start();
 
-                                if (m_ControlFoucsType == ControlFoucsType.RIGHT_LIST)
+                                if (m_ControlFoucsType == ControlFoucsType.FilesListFocus)
                                 {
                                     ShowFileSystemEntries(m_SelectedTreeNode);
                                     directoryTree.SelectedNode.Collapse();
@@ -778,7 +835,7 @@ namespace PortableTiltMeter
                     toolStripStatusLabel1.Text = m_SystemLanguage.m_MainFrameLanguage.m_FileOperate_Running;
                     this.Refresh();
 
-                    if (m_ControlFoucsType == ControlFoucsType.RIGHT_LIST)
+                    if (m_ControlFoucsType == ControlFoucsType.FilesListFocus)
                     {
                         // 右侧文件列表
                         int index = GetLvwSelectedItemIndexInListDirectoryInfo();

@@ -1,4 +1,5 @@
 using System;
+using PortableTiltMeter.FormLanguage;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SQLite;
@@ -119,11 +120,43 @@ namespace PortableTiltMeter
 
         }
 
-        private String ConvertPathToProOrHoleNumber(String DirectoryName, ref int DirectoryType)
+        // Type 1 for a project folder A###, 2 for a hole folder P###, 0 otherwise; the number is the ###
+        private String ConvertPathToProOrHoleNumber(String DirectoryName, ref int DirectoryType, ref int DirectoryNumber)
         {
-            return "";
+            DirectoryType = 0;
+            if (!System.Text.RegularExpressions.Regex.IsMatch(DirectoryName, "^[AP][0-9]{3}$"))
+            {
+                return "";
+            }
+            DirectoryType = (DirectoryName[0] == 'A') ? 1 : 2;
+            DirectoryNumber = Convert.ToInt32(DirectoryName.Substring(1));
+            return DirectoryName;
+        }
 
+        // Check if the selected node lies on a PTM device, i.e. a drive whose root holds Licence.zc
+        private bool IsPTMDeviceSelected()
+        {
+            m_LicenseFullName = "";
+            TreeNode tmpDriveNode = m_SelectedTreeNode;
+            while (tmpDriveNode != null && tmpDriveNode.Parent != null && tmpDriveNode.Parent.Parent != null)
+            {
+                tmpDriveNode = tmpDriveNode.Parent;
+            }
+            if (tmpDriveNode == null || tmpDriveNode.Parent == null || tmpDriveNode.Parent != directoryTree.Nodes[0]
+                || !File.Exists(Path.Combine(tmpDriveNode.Name, "Licence.zc")))
+            {
+                return false;
+            }
+            m_RootDirectoryInfo = new DirectoryInfo(tmpDriveNode.Name);
+            m_LicenseFullName = Path.Combine(tmpDriveNode.Name, "Licence.zc");
+            return true;
+        }
 
+        // Show the measure depth from the start and end depth
+        private void RefreshMeasureDepth()
+        {
+            float tmpMeasureDepth = Convert.ToSingle(txtEndDepth.Text) - Convert.ToSingle(txtStartDepth.Text);
+            txtMeasureDepth.Text = String.Format("{0:000.0}", tmpMeasureDepth);
         }
 
 
@@ -148,7 +181,7 @@ namespace PortableTiltMeter
             String[] tmpFileFullPath;
 
             // If the selected index is larger than 0 and the current focus is the file list
-            if (m_ControlFoucsType == ControlFoucsType.FocusInListViewFiles && m_FileLvwSelectIndex >= 0)
+            if (m_ControlFoucsType == ControlFoucsType.FilesListFocus && m_FileLvwSelectIndex >= 0)
             {
                 if (filesList.SelectedItems.Count < 0)
                 {
@@ -336,7 +369,7 @@ namespace PortableTiltMeter
                     MainFrameLanguage tmpMainFrameLanguage;
                     tmpMainFrameLanguage = this.m_SystemLanguage.m_MainFrameLanguage;
                     tmpMsgBox.Show(tmpMainFrameLanguage.m_Input_WrongFormat_Msg,
-                                    tmpMainFrameLanguage.m_Input_WrongFormat_TitleMsg, ButtonType.Button_OK, this.m_LanguageType);
+                                    tmpMainFrameLanguage.m_Input_WrongFormat_TitleMsg, ButtonType.OK, this.m_LanguageType);
                     txtProjectNumber_Start.Text = "A" + String.Format("{0:D3}", 1);
                     e.Cancel = true;
                 }
@@ -362,12 +395,93 @@ namespace PortableTiltMeter
                     // show a wrong tip to guild user to input the correct format
                     MainFrameLanguage tmpMainFrameLanguage;
                     tmpMainFrameLanguage = m_SystemLanguage.m_MainFrameLanguage;
-                    tmpMsgBox.Show(tmpMainFrameLanguage.m_Input_WrongFormat_Msg, tmpMainFrameLanguage.m_Input_WrongFormat_TitleMsg, ButtonType.Button_OK, this.m_LanguageType);
+                    tmpMsgBox.Show(tmpMainFrameLanguage.m_Input_WrongFormat_Msg, tmpMainFrameLanguage.m_Input_WrongFormat_TitleMsg, ButtonType.OK, this.m_LanguageType);
                     txtHoleNumber_Start.Text = "P" + String.Format("{0:D3}", 1);
                     e.Cancel = true;
                 }
             }
 
+        }
+
+        // Check if the project count is in the range from 1 to 999
+        private void OntxtProjectCount_Validating(object sender, CancelEventArgs e)
+        {
+            e.Cancel = !CheckCountInput(txtProjectCount);
+        }
+
+        // Check if the hole count is in the range from 1 to 999
+        private void OntxtHoleCount_Validating(object sender, CancelEventArgs e)
+        {
+            e.Cancel = !CheckCountInput(txtHoleCount);
+        }
+
+        private void OntxtStartDepth_Validating(object sender, CancelEventArgs e)
+        {
+            e.Cancel = !CheckDepthInput(txtStartDepth, "000.0");
+            RefreshMeasureDepth();
+        }
+
+        private void OntxtEndDepth_Validating(object sender, CancelEventArgs e)
+        {
+            e.Cancel = !CheckDepthInput(txtEndDepth, "060.0");
+            RefreshMeasureDepth();
+        }
+
+        private void OntxtMeasureSpacing_Validating(object sender, CancelEventArgs e)
+        {
+            e.Cancel = !CheckDepthInput(txtMeasureSpacing, "000.5");
+        }
+
+        // A count is a whole number from 1 to 999; a wrong input is shown and reset to 1
+        private bool CheckCountInput(TextBox CountTextBox)
+        {
+            int tmpInt;
+            MainFrameLanguage tmpMainFrameLanguage = m_SystemLanguage.m_MainFrameLanguage;
+            String tmpMsg = null;
+            if (!int.TryParse(CountTextBox.Text, out tmpInt))
+            {
+                tmpMsg = tmpMainFrameLanguage.m_Input_WrongFormat_Msg;
+            }
+            else if (tmpInt < 1 || tmpInt > 999)
+            {
+                tmpMsg = tmpMainFrameLanguage.m_Input_OutRange_Msg;
+            }
+            return ShowInputError(CountTextBox, tmpMsg, "1");
+        }
+
+        // A depth or spacing is a number from 0 to 999.5 and a multiple of 0.5; a wrong input is shown and reset
+        private bool CheckDepthInput(TextBox DepthTextBox, String DefaultText)
+        {
+            float tmpFloat;
+            MainFrameLanguage tmpMainFrameLanguage = m_SystemLanguage.m_MainFrameLanguage;
+            String tmpMsg = null;
+            if (!float.TryParse(DepthTextBox.Text, out tmpFloat))
+            {
+                tmpMsg = tmpMainFrameLanguage.m_Input_WrongFormat_Msg;
+            }
+            else if (tmpFloat < 0 || tmpFloat > 999.5f)
+            {
+                tmpMsg = tmpMainFrameLanguage.m_Input_OutRangeFloat_Msg;
+            }
+            else if (tmpFloat * 2 != Math.Floor(tmpFloat * 2))
+            {
+                tmpMsg = tmpMainFrameLanguage.m_Input_NotIntMultiple_Msg;
+            }
+            return ShowInputError(DepthTextBox, tmpMsg, DefaultText);
+        }
+
+        private bool ShowInputError(TextBox InputTextBox, String Msg, String DefaultText)
+        {
+            if (Msg == null)
+            {
+                return true;
+            }
+            using (MyMessageBox tmpMsgBox = new MyMessageBox())
+            {
+                tmpMsgBox.Show(Msg, m_SystemLanguage.m_MainFrameLanguage.m_Input_WrongFormat_TitleMsg, ButtonType.OK, this.m_LanguageType);
+            }
+            InputTextBox.Text = DefaultText;
+            return false;
         }
 
         // Check if the sensor number is 3 char
@@ -380,7 +494,7 @@ namespace PortableTiltMeter
                     MainFrameLanguage tmpMainFrameLanguage;
                     tmpMainFrameLanguage = m_SystemLanguage.m_MainFrameLanguage;
                     tmpMsgBox.Show(String.Format(tmpMainFrameLanguage.m_Input_WrongLength_Msg, 3),
-                                tmpMainFrameLanguage.m_Input_WrongFormat_TitleMsg, ButtonType.Button_OK, this.m_LanguageType);
+                                tmpMainFrameLanguage.m_Input_WrongFormat_TitleMsg, ButtonType.OK, this.m_LanguageType);
                     txtSensorNumber.Text = "S01";
                     e.Cancel = true;
                 }
@@ -398,7 +512,7 @@ namespace PortableTiltMeter
                     MainFrameLanguage tmpMainFrameLanguage;
                     tmpMainFrameLanguage = m_SystemLanguage.m_MainFrameLanguage;
                     tmpMsgBox.Show(String.Format(tmpMainFrameLanguage.m_Input_WrongLength_Msg, 3),
-                                tmpMainFrameLanguage.m_Input_WrongFormat_TitleMsg, ButtonType.Button_OK, this.m_LanguageType);
+                                tmpMainFrameLanguage.m_Input_WrongFormat_TitleMsg, ButtonType.OK, this.m_LanguageType);
                     txtMeasureOperator.Text = "QUN";
                     e.Cancel = true;
                 }

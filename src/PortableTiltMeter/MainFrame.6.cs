@@ -430,6 +430,202 @@ public partial class MainFrame : Form {
 
 
     /// <summary>
+    /// The values that ShowDataTypeIndex names (ShowDataType), the cumulative ones computed in CalculationOrderIndex
+    /// and the displacements against the standard when there is one.
+    /// </summary>
+    private List<PTMMeasureDataXY> GetShowDataList(PTMDataItem StandardPTMDataItem, PTMDataItem Item, int ShowDataTypeIndex, int CalculationOrderIndex) {
+        Item.ReCaculateOffsetAll(CalculationOrderIndex);
+        if (StandardPTMDataItem != null) {
+            StandardPTMDataItem.ReCaculateOffsetAll(CalculationOrderIndex);
+            Item.CaculateDisplacement(StandardPTMDataItem);
+            Item.CaculateDisplacementAll(StandardPTMDataItem);
+        }
+        switch ((ShowDataType)ShowDataTypeIndex) {
+            case ShowDataType.CHECK_VALUE: return Item.m_List_CheckValue;
+            case ShowDataType.OFFSET: return Item.m_List_Offset;
+            case ShowDataType.OFFSET_ALL: return Item.m_List_OffsetAll;
+            case ShowDataType.DISPLACEMENT: return Item.m_List_Displacement;
+            case ShowDataType.DISPLACEMENT_ALL: return Item.m_List_DisplacementAll;
+            default: return Item.m_List_OriginalValue;
+        }
+    }
+
+    private void UpdateTheIplot(int ShowDataTypeIndex, int CalculationOrderIndex, List<PTMDataItem> ListPTMDataItemParam, List<string> ListPTMDataItemFileNameParam) {
+        UpdateTheIplot(null, ShowDataTypeIndex, CalculationOrderIndex, ListPTMDataItemParam, ListPTMDataItemFileNameParam);
+    }
+
+    /// <summary>
+    /// One channel per visible file on each plot: X values on axiPlotX_X, Y values on axiPlotX_Y, against depth.
+    /// </summary>
+    private void UpdateTheIplot(PTMDataItem StandardPTMDataItem, int ShowDataTypeIndex, int CalculationOrderIndex, List<PTMDataItem> ListPTMDataItemParam, List<string> ListPTMDataItemFileNameParam) {
+        axiPlotX_X.RemoveAllChannels();
+        axiPlotX_Y.RemoveAllChannels();
+        for (int i = 0; i < ListPTMDataItemParam.Count; i++) {
+            List<PTMMeasureDataXY> ListData = GetShowDataList(StandardPTMDataItem, ListPTMDataItemParam[i], ShowDataTypeIndex, CalculationOrderIndex);
+            if (m_ListPTMDataItemVisibled_Selected[i] == false) {
+                continue;
+            }
+            Double[] Depth = new Double[ListData.Count];
+            Single[] ArrayData_X = new Single[ListData.Count];
+            Single[] ArrayData_Y = new Single[ListData.Count];
+            for (int j = 0; j < ListData.Count; j++) {
+                Depth[j] = ListData[j].m_Measured_HoleDepth;
+                ArrayData_X[j] = ListData[j].m_Measured_Data_X;
+                ArrayData_Y[j] = ListData[j].m_Measured_Data_Y;
+
+                // 自动设定 Auto Zoom
+                m_AutoZoom_MaxX_X = Math.Max(m_AutoZoom_MaxX_X, ArrayData_X[j]);
+                m_AutoZoom_MinX_X = Math.Min(m_AutoZoom_MinX_X, ArrayData_X[j]);
+                m_AutoZoom_MaxY_X = Math.Max(m_AutoZoom_MaxY_X, ArrayData_Y[j]);
+                m_AutoZoom_MinY_X = Math.Min(m_AutoZoom_MinY_X, ArrayData_Y[j]);
+                m_AutoZoom_MaxX_Y = m_AutoZoom_MaxY_Y = Math.Max(m_AutoZoom_MaxX_Y, (float)Depth[j]);
+                m_AutoZoom_MinX_Y = m_AutoZoom_MinY_Y = Math.Min(m_AutoZoom_MinX_Y, (float)Depth[j]);
+            }
+            foreach (AxiPlotX Plot in new AxiPlotX[] { axiPlotX_X, axiPlotX_Y }) {
+                Plot.AddChannel();
+                iPlotChannelX Channel = Plot.get_Channel(Plot.ChannelCount - 1);
+                Channel.MarkersSize = 3;
+                Channel.MarkersVisible = true;
+                Channel.TitleText = ListPTMDataItemFileNameParam[i];
+                Channel.AddXYArrays(Plot == axiPlotX_X ? ArrayData_X : ArrayData_Y, Depth);
+            }
+        }
+
+        double theSpan2 = (m_AutoZoom_MaxX_X - m_AutoZoom_MinX_X) + 100;
+        float theNewSpan2 = Math.Abs((float)theSpan2);
+        axiPlotX_X.get_XAxis(0).SetMinSpan(0 - theNewSpan2, theSpan2 * 2);
+        axiPlotX_X.get_YAxis(0).SetMinSpan(m_AutoZoom_MinX_Y - 1, (m_AutoZoom_MaxX_Y - m_AutoZoom_MinX_Y) + 10);
+
+        double theSpan = (m_AutoZoom_MaxY_X - m_AutoZoom_MinY_X) + 100;
+        float theNewSpan = Math.Abs((float)theSpan);
+        axiPlotX_Y.get_XAxis(0).SetMinSpan(0 - theNewSpan, theSpan * 2);
+        axiPlotX_Y.get_YAxis(0).SetMinSpan(m_AutoZoom_MinY_Y - 1, (m_AutoZoom_MaxY_Y - m_AutoZoom_MinY_Y) + 10);
+
+        NumUDMinX_X.Value = Convert.ToInt32(axiPlotX_X.get_XAxis(0).Min);
+        NumUDSpanX_X.Value = Convert.ToInt32(axiPlotX_X.get_XAxis(0).Span);
+        NumUDMinX_Y.Value = Convert.ToInt32(axiPlotX_X.get_YAxis(0).Min);
+        NumUDSpanX_Y.Value = Convert.ToInt32(axiPlotX_X.get_YAxis(0).Span);
+
+        NumUDMinY_X.Value = Convert.ToInt32(axiPlotX_Y.get_XAxis(0).Min);
+        NumUDSpanY_X.Value = Convert.ToInt32(axiPlotX_Y.get_XAxis(0).Span);
+        NumUDMinY_Y.Value = Convert.ToInt32(axiPlotX_Y.get_YAxis(0).Min);
+        NumUDSpanY_Y.Value = Convert.ToInt32(axiPlotX_Y.get_YAxis(0).Span);
+    }
+
+    private void SetDataGridView(int ShowDataTypeIndex, int CalculationOrderIndex, List<PTMDataItem> ListPTMDataItemParam, List<string> ListPTMDataItemFileNameParam) {
+        SetDataGridView(null, ShowDataTypeIndex, CalculationOrderIndex, ListPTMDataItemParam, ListPTMDataItemFileNameParam);
+    }
+
+    /// <summary>
+    /// Depths column, then an X and a Y column per file headed with the time from its name; columns of unticked files hidden.
+    /// </summary>
+    private void SetDataGridView(PTMDataItem StandardPTMDataItem, int ShowDataTypeIndex, int CalculationOrderIndex, List<PTMDataItem> ListPTMDataItemParam, List<string> ListPTMDataItemFileNameParam) {
+        dataGridView1.Columns.Clear();
+
+        dataGridView1.RowHeadersVisible = false;
+        dataGridView1.ReadOnly = true;
+        dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+        dataGridView1.AllowUserToAddRows = false;
+
+        DataGridViewColumn CombineCol = new DataGridViewColumn();
+        CombineCol.CellTemplate = new DataGridViewTextBoxCell();      // 单元格类型
+        CombineCol.SortMode = DataGridViewColumnSortMode.NotSortable; // 排序方式
+        CombineCol.Width = 62;
+        CombineCol.HeaderText = m_SystemLanguage.m_MainFrameLanguage.m_DataGridView_HeaderTex_Depth;
+        dataGridView1.Columns.Add(CombineCol);
+
+        List<List<PTMMeasureDataXY>> ListAllData = new List<List<PTMMeasureDataXY>>();
+        for (int i = 0; i < ListPTMDataItemParam.Count; i++) {
+            ListAllData.Add(GetShowDataList(StandardPTMDataItem, ListPTMDataItemParam[i], ShowDataTypeIndex, CalculationOrderIndex));
+
+            string TimeString = ListPTMDataItemFileNameParam[i].Replace("Y", "-").Replace("M", "-").Replace("D", "\r\n");
+            TimeString = TimeString.Replace("H", ":").Replace("m.zc", "");
+            foreach (string Axis in new string[] { "X", "Y" }) {
+                DataGridViewColumn column = new DataGridViewColumn();
+                column.CellTemplate = new DataGridViewTextBoxCell();
+                column.SortMode = DataGridViewColumnSortMode.NotSortable;
+                column.Width = 72;
+                column.HeaderText = Axis + "\r\n" + TimeString;
+                column.Visible = m_ListPTMDataItemVisibled_Selected[i];
+                dataGridView1.Columns.Add(column);
+            }
+        }
+
+        if (ListAllData.Count < 1) {
+            return;
+        }
+        for (int j = 0; j < ListAllData[0].Count; j++) {
+            string[] Temp_cell = new string[dataGridView1.Columns.Count];
+            Temp_cell[0] = string.Format("{0:0.0}", ListAllData[0][j].m_Measured_HoleDepth);
+            for (int i = 0; i < ListAllData.Count; i++) {
+                if (j < ListAllData[i].Count) {
+                    Temp_cell[i * 2 + 1] = string.Format("{0:0.00}", ListAllData[i][j].m_Measured_Data_X);
+                    Temp_cell[i * 2 + 2] = string.Format("{0:0.00}", ListAllData[i][j].m_Measured_Data_Y);
+                }
+            }
+            dataGridView1.Rows.Add(Temp_cell);
+        }
+    }
+
+    // Redraw the plots and the grid with the current baseline, data type and calculation order
+    private void UpdateTheIplotAndDataGridView() {
+        if (m_ListPTMDataItem_Selected.Count > 0) {
+            UpdateTheIplot(cbBStandardList.SelectedIndex, cbBShowDataType.SelectedIndex, cbBCalculationOrder.SelectedIndex, m_ListPTMDataItem_Selected, m_ListPTMDataItemFileName_Selected);
+            SetDataGridView(cbBStandardList.SelectedIndex, cbBShowDataType.SelectedIndex, cbBCalculationOrder.SelectedIndex, m_ListPTMDataItem_Selected, m_ListPTMDataItemFileName_Selected);
+        }
+    }
+
+    /// <summary>
+    /// Ticking or unticking a file shows or hides it in the plots and the grid.
+    /// </summary>
+    private void OnFileLvw_ImportDataItemCheck(object sender, ItemCheckEventArgs e) {
+        m_ListPTMDataItemVisibled_Selected[e.Index] = (e.NewValue == CheckState.Checked);
+        CheckFileLvw_ImportDataCheckedStatus(e.Index, m_ListPTMDataItemVisibled_Selected[e.Index]);
+        UpdateTheIplotAndDataGridView();
+    }
+
+    private void OncbBShowDataTypeSelectedIndexChanged(object sender, EventArgs e) {
+        if (cbBShowDataType.SelectedIndex < 0) {
+            return;
+        }
+        m_ShowDataType_SelectIndex = cbBShowDataType.SelectedIndex;
+        ShowDateTypeExplain(m_ShowDataType_SelectIndex);
+
+        // The calculation order matters only for the cumulative kinds
+        bool IsCumulative = (m_ShowDataType_SelectIndex == (int)ShowDataType.OFFSET_ALL) || (m_ShowDataType_SelectIndex == (int)ShowDataType.DISPLACEMENT_ALL);
+        label_CalculationOrder.Visible = IsCumulative;
+        cbBCalculationOrder.Visible = IsCumulative;
+
+        UpdateTheIplotAndDataGridView();
+    }
+
+    private void OncbBCalculationOrderSelectedIndexChanged(object sender, EventArgs e) {
+        if (cbBCalculationOrder.SelectedIndex < 0) {
+            return;
+        }
+        m_CalculationOrder_SelectIndex = cbBCalculationOrder.SelectedIndex;
+        ShowDateTypeExplain(cbBShowDataType.SelectedIndex);
+        UpdateTheIplotAndDataGridView();
+    }
+
+    private void UpdateProcessTimerStart() {
+        toolStripProgressBar1.Visible = true;
+        toolStripProgressBar1.Maximum = 1;
+        toolStripProgressBar1.Value = 0;
+        toolStripStatusLabel1.Text = m_SystemLanguage.m_MainFrameLanguage.m_FileOperate_Running;
+        this.Refresh();
+    }
+
+    private void UpdateProcessTimerEnd() {
+        toolStripProgressBar1.Value = toolStripProgressBar1.Maximum;
+        toolStripStatusLabel1.Text = m_SystemLanguage.m_MainFrameLanguage.m_FileOperate_Completed;
+        if (Timer_RestStatusStrip.Enabled) {
+            Timer_RestStatusStrip.Stop();
+        }
+        Timer_RestStatusStrip.Start();
+    }
+
+    /// <summary>
     /// 设置 axiPlotX_X 的plot范围
     /// </summary>
     private void OnbtnSetUserRangeToIplox_XClick(object sender, EventArgs e) {

@@ -480,6 +480,15 @@ namespace PortableTiltMeter
 			btnSetIplox_Y_AutoZoom.Font = Normal_Font;
 		}
 
+		// Places the "|" between the two language items of the right-aligned menu
+		private void AdjustSplitterLocation()
+		{
+			int Gap = menuShortCut_Chinese.Bounds.Right + menuShortCut_English.Bounds.Left;
+			label_Splitter.Location = new Point(menuStrip1.Left + (Gap - label_Splitter.Width) / 2,
+			                                    menuStrip1.Top + (menuStrip1.Height - label_Splitter.Height) / 2);
+			label_Splitter.BringToFront();
+		}
+
 		private void OnPaint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 			AdjustSplitterLocation();

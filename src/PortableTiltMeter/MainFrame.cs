@@ -1,4 +1,5 @@
 using System;
+using PortableTiltMeter.FormLanguage;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
@@ -579,9 +580,9 @@ namespace PortableTiltMeter
 
 
             //语言设置
-            if (m_Setting.GetLanguageIndex() == (int)LanguageType.Chinese)
+            if (m_Setting.GetLanguageIndex() == (int)LanguageType.SimpleChinese)
             {
-                m_LanguageType = LanguageType.Chinese;
+                m_LanguageType = LanguageType.SimpleChinese;
 
                 m_SystemLanguage = new SystemLanguage(m_LanguageType);
 
@@ -605,6 +606,14 @@ namespace PortableTiltMeter
             }
   
 
+            //初始化数据保证了没有选中基准数据之前，导入和绘图具有初始状态
+            m_ListPTMDataItem_Selected = new List<PTMDataItem>();
+
+            m_ListPTMDataItemFileName_Selected = new List<string>();
+
+            m_ListPTMDataItemVisibled_Selected = new List<bool>();
+
+
             m_CBBStandardListSelectedIndex = -1;
 
             //更新Standard下拉列表框
@@ -614,14 +623,6 @@ namespace PortableTiltMeter
 
 
             m_FileLvw_ImportDataSelectIndex = -1;       //初始时选中的item索引设置为-1；如果执行过导入数据的操作，则被赋值为0；2014-04-29
-
-
-            //初始化数据保证了没有选中基准数据之前，导入和绘图具有初始状态
-            m_ListPTMDataItem_Selected = new List<PTMDataItem>();
-
-            m_ListPTMDataItemFileName_Selected = new List<string>();
-
-            m_ListPTMDataItemVisibled_Selected = new List<bool>();
 
 
             //初始化最大最小值

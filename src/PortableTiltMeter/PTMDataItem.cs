@@ -93,6 +93,82 @@ namespace PortableTiltMeter
             return DataStrings;
         }
 
+        // Reads a measurement file: 12 header lines "value = KEY", then READINGS lines
+        // "depth, X+, Y+, T+[, X-, Y-, T-]"; anything unreadable marks the item damaged
+        public void LoadData(List<String> ListDataStr)
+        {
+            System.Globalization.CultureInfo Invariant = System.Globalization.CultureInfo.InvariantCulture;
+            try
+            {
+                for (int i = 0; i < 12 && i < ListDataStr.Count; i++)
+                {
+                    String[] KeyValue = GetDataFromString(ListDataStr[i], "=");
+                    switch (KeyValue[1])
+                    {
+                        case "FILE NAME": m_Data_File_Name = KeyValue[0]; break;
+                        case "PROJECT NO": m_ProjectNumber = KeyValue[0]; break;
+                        case "HOLE NO": m_HoleNumber = KeyValue[0]; break;
+                        case "START DEPTH": m_Start_Depth_String = KeyValue[0]; break;
+                        case "END DEPTH": m_End_Depth_String = KeyValue[0]; break;
+                        case "SPACING": m_Spacing_String = KeyValue[0]; break;
+                        case "UNIT": m_Unit = KeyValue[0]; break;
+                        case "SENSOR NO": m_SensorNumber = KeyValue[0]; break;
+                        case "OPERATOR": m_Operator = KeyValue[0]; break;
+                        case "DATE": m_Date = KeyValue[0]; break;
+                        case "TIME": m_Time = KeyValue[0]; break;
+                        case "READINGS": m_Readings = Convert.ToInt32(KeyValue[0]); break;
+                    }
+                }
+                CheckIsDataDamaged();
+                if (m_IsDataDamaged || ListDataStr.Count < 12 + m_Readings)
+                {
+                    m_IsDataDamaged = true;
+                    return;
+                }
+                m_Start_Depth_Float = Convert.ToSingle(m_Start_Depth_String, Invariant);
+                m_End_Depth_Float = Convert.ToSingle(m_End_Depth_String, Invariant);
+                m_Spacing_Float = Convert.ToSingle(m_Spacing_String, Invariant);
+                m_DateTime = DateTime.Parse(m_Date + " " + m_Time, Invariant);
+                for (int i = 12; i < 12 + m_Readings; i++)
+                {
+                    String[] Fields = GetDataFromString(ListDataStr[i]);
+                    if (Fields.Length != 4 && Fields.Length != 7)
+                    {
+                        m_IsDataDamaged = true;
+                        return;
+                    }
+                    PTMMeasureDataStruct Data = new PTMMeasureDataStruct();
+                    Data.m_Measured_HoleDepth = Convert.ToSingle(Fields[0], Invariant);
+                    Data.m_Measured_DataX_Positive = Convert.ToInt32(Fields[1]);
+                    Data.m_Measured_DataY_Positive = Convert.ToInt32(Fields[2]);
+                    Data.m_Measured_Temperature_Positive = Convert.ToInt32(Fields[3]);
+                    if (Fields.Length == 7)
+                    {
+                        Data.m_Measured_DataX_Negative = Convert.ToInt32(Fields[4]);
+                        Data.m_Measured_DataY_Negative = Convert.ToInt32(Fields[5]);
+                        Data.m_Measured_Temperature_Negative = Convert.ToInt32(Fields[6]);
+                        Data.SetMeasureTime(2);
+                    }
+                    m_List_PTMMeasureData.Add(Data);
+                }
+            }
+            catch (FormatException)
+            {
+                m_IsDataDamaged = true;
+                return;
+            }
+            catch (OverflowException)
+            {
+                m_IsDataDamaged = true;
+                return;
+            }
+            ResortTheList_PTMMeasureData();
+            if (!m_IsDataDamaged)
+            {
+                CaculateOtherData();
+            }
+        }
+
         public void CheckIsDataDamaged()
         {
             if ((m_Data_File_Name == "") || (m_ProjectNumber == "") || (m_HoleNumber == "") || (m_Start_Depth_String=="") || (m_End_Depth_String=="")
