@@ -29,22 +29,39 @@ namespace PortableTiltMeter.Tests
             return (T)target.GetType().GetField(field, Any).GetValue(target);
         }
 
-        /// Runs action while every dialog that opens is answered by answer (the button caption to press).
-        public static void Answering(Func<Form, string> answer, Action action)
+        /// Runs action while every modal dialog that opens is answered by answer (the caption of the button
+        /// to press); returns the texts the dialogs showed, title and labels.
+        public static System.Collections.Generic.List<string> Answering(Func<Form, string> answer, Action action)
         {
+            var shown = new System.Collections.Generic.List<string>();
+            bool busy = false;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                if (busy) return;
+                busy = true;
+                try
                 {
-                    if (!f.Modal) continue;
+                    Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+                    if (f == null) return;
+                    shown.Add(f.Text + ": " + string.Join(" ", All(f).OfType<Label>().Select(l => l.Text)));
                     string caption = answer(f);
-                    Button b = f.Controls.Cast<Control>().SelectMany(All).OfType<Button>().FirstOrDefault(x => x.Text == caption);
-                    if (b != null) b.PerformClick();
+                    Button b = All(f).OfType<Button>().FirstOrDefault(x => x.Text == caption);
+                    if (b != null) b.PerformClick(); else f.Close();
                 }
+                finally { busy = false; }
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            return shown;
+        }
+
+        /// Types into the file name box of a file dialog; several files go quoted.
+        public static string FileName(Form dialog, params string[] paths)
+        {
+            All(dialog).OfType<ComboBox>().Last(x => x.GetType() == typeof(ComboBox)).Text =
+                paths.Length == 1 ? paths[0] : string.Join(" ", paths.Select(p => "\"" + p + "\""));
+            return All(dialog).OfType<Button>().Any(b => b.Text == "Save") ? "Save" : "Open";
         }
 
         public static System.Collections.Generic.IEnumerable<Control> All(Control c)
@@ -53,8 +70,63 @@ namespace PortableTiltMeter.Tests
         }
     }
 
+    /// The main window in a fresh working directory, shown as the program shows it.
+    public class App : IDisposable
+    {
+        public readonly WorkDir Dir = new WorkDir();
+        public readonly MainFrame Frame;
+
+        public App()
+        {
+            Frame = new MainFrame();
+            Frame.Show();
+            Application.DoEvents();
+        }
+
+        public object Call(string method, params object[] args) { return Ui.Call(Frame, method, args); }
+        public T Get<T>(string field) { return Ui.Get<T>(Frame, field); }
+
+        public void Dispose()
+        {
+            Frame.Dispose();
+            Dir.Dispose();
+        }
+    }
+
+    /// A copy of stubs/device bind-mounted as a drive, the way a plugged-in device appears.
+    public class Device : IDisposable
+    {
+        public readonly string Copy = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ptm-device-" + Guid.NewGuid().ToString("N"));
+        public readonly string Root = "/mnt/ptm-test-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        public Device()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(System.IO.Path.Combine(dir, "stubs", "device"))) dir = System.IO.Path.GetDirectoryName(dir);
+            Run("cp", "-r " + System.IO.Path.Combine(dir, "stubs", "device") + " " + Copy);
+            Directory.CreateDirectory(Root);
+            Run("mount", "--bind " + Copy + " " + Root);
+        }
+
+        public string this[string relative] { get { return System.IO.Path.Combine(Root, relative); } }
+
+        static void Run(string file, string args)
+        {
+            Process p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false });
+            p.WaitForExit();
+            Assert.Equal(0, p.ExitCode);
+        }
+
+        public void Dispose()
+        {
+            Run("umount", Root);
+            Directory.Delete(Root);
+            Directory.Delete(Copy, true);
+        }
+    }
+
     /// A fresh working directory, so that Setting.db and StandardData start empty.
-    class WorkDir : IDisposable
+    public class WorkDir : IDisposable
     {
         public readonly string Path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ptm-" + Guid.NewGuid().ToString("N"));
         readonly string m_Old = Directory.GetCurrentDirectory();
