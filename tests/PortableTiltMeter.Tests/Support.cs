@@ -73,11 +73,15 @@ namespace PortableTiltMeter.Tests
     /// The main window in a fresh working directory, shown as the program shows it.
     public class App : IDisposable
     {
-        public readonly WorkDir Dir = new WorkDir();
+        public readonly WorkDir Dir;
         public readonly MainFrame Frame;
+        readonly bool m_OwnsDir;
 
-        public App()
+        /// dir: a working directory kept from an earlier start, as a restart would find it.
+        public App(WorkDir dir = null)
         {
+            m_OwnsDir = (dir == null);
+            Dir = dir ?? new WorkDir();
             Frame = new MainFrame();
             Frame.Show();
             Application.DoEvents();
@@ -89,7 +93,7 @@ namespace PortableTiltMeter.Tests
         public void Dispose()
         {
             Frame.Dispose();
-            Dir.Dispose();
+            if (m_OwnsDir) Dir.Dispose();
         }
     }
 
@@ -99,11 +103,12 @@ namespace PortableTiltMeter.Tests
         public readonly string Copy = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ptm-device-" + Guid.NewGuid().ToString("N"));
         public readonly string Root = "/mnt/ptm-test-" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        public Device()
+        public Device(bool licence = true)
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(System.IO.Path.Combine(dir, "stubs", "device"))) dir = System.IO.Path.GetDirectoryName(dir);
             Run("cp", "-r " + System.IO.Path.Combine(dir, "stubs", "device") + " " + Copy);
+            if (!licence) File.Delete(System.IO.Path.Combine(Copy, "Licence.zc"));
             Directory.CreateDirectory(Root);
             Run("mount", "--bind " + Copy + " " + Root);
         }
