@@ -105,12 +105,18 @@ namespace PortableTiltMeter.Tests
 
         public Device(bool licence = true)
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(System.IO.Path.Combine(dir, "stubs", "device"))) dir = System.IO.Path.GetDirectoryName(dir);
-            Run("cp", "-r " + System.IO.Path.Combine(dir, "stubs", "device") + " " + Copy);
+            Run("cp", "-r " + Stub("") + " " + Copy);
             if (!licence) File.Delete(System.IO.Path.Combine(Copy, "Licence.zc"));
             Directory.CreateDirectory(Root);
             Run("mount", "--bind " + Copy + " " + Root);
+        }
+
+        /// A file of the device stand-in in the repository.
+        public static string Stub(string relative)
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(System.IO.Path.Combine(dir, "stubs", "device"))) dir = System.IO.Path.GetDirectoryName(dir);
+            return System.IO.Path.Combine(dir, "stubs", "device", relative);
         }
 
         public string this[string relative] { get { return System.IO.Path.Combine(Root, relative); } }
