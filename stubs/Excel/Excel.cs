@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -46,7 +47,12 @@ namespace Microsoft.Office.Interop.Excel
             XNamespace ss = _Workbook.SS;
             _Workbook book = new _Workbook();
             book.FullName = Filename;
-            foreach (XElement ws in XDocument.Load(Filename).Root.Elements(ss + "Worksheet"))
+            XDocument doc;
+            using (Stream stream = File.OpenRead(Filename))
+            {
+                doc = XDocument.Load(stream);
+            }
+            foreach (XElement ws in doc.Root.Elements(ss + "Worksheet"))
             {
                 _Worksheet sheet = new _Worksheet();
                 sheet.Name = (string)ws.Attribute(ss + "Name");
@@ -92,8 +98,8 @@ namespace Microsoft.Office.Interop.Excel
         public void Save()
         {
             XNamespace ss = SS;
-            XElement root = new XElement(ss + "Workbook", new XAttribute("xmlns", SS.NamespaceName),
-                new XAttribute(XNamespace.Xmlns + "ss", SS.NamespaceName));
+            XElement root = new XElement(ss + "Workbook", new XAttribute(XNamespace.Xmlns + "ss", SS.NamespaceName),
+                new XAttribute("xmlns", SS.NamespaceName));
             foreach (_Worksheet sheet in Worksheets)
             {
                 XElement table = new XElement(ss + "Table");
@@ -111,7 +117,10 @@ namespace Microsoft.Office.Interop.Excel
                 }
                 root.Add(new XElement(ss + "Worksheet", new XAttribute(ss + "Name", sheet.Name), table));
             }
-            new XDocument(new XProcessingInstruction("mso-application", "progid=\"Excel.Sheet\""), root).Save(FullName);
+            using (Stream stream = File.Create(FullName))
+            {
+                new XDocument(new XProcessingInstruction("mso-application", "progid=\"Excel.Sheet\""), root).Save(stream);
+            }
         }
 
         public void Close() { }
