@@ -49,7 +49,7 @@ namespace PortableTiltMeter
             }
             ProcessStartInfo processStartInfo = new ProcessStartInfo();
             processStartInfo.WindowStyle = ProcessWindowStyle.Maximized;
-            processStartInfo.FileName = string.Concat((str1 ?? "") + "\\", str);
+            processStartInfo.FileName = Path.Combine(str1 ?? "", str);
             Process.Start(processStartInfo);
         }
     }
