@@ -61,6 +61,7 @@ public class MyMessageBox : Form
     {
         Button button = new Button();
         button.Text = caption;
+        button.AutoSize = true;
         button.DialogResult = result;
         m_ButtonPanel.Controls.Add(button);
         AcceptButton = button;

@@ -124,6 +124,10 @@ namespace PortableTiltMeter
             ButtonPanel.Dock = DockStyle.Fill;
             ButtonPanel.FlowDirection = FlowDirection.RightToLeft;
             ButtonPanel.Controls.AddRange(new Control[] { this.btnCancel, this.btnRefresh, this.btnOK });
+            foreach (Button button in ButtonPanel.Controls)
+            {
+                button.AutoSize = true;
+            }
             this.tableLayoutPanel1.Controls.Add(ButtonPanel, 0, 6);
             this.tableLayoutPanel1.SetColumnSpan(ButtonPanel, 3);
             this.Controls.Add(this.tableLayoutPanel1);
