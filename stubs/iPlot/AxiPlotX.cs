@@ -35,13 +35,17 @@ namespace iPlotLibrary
 
     public class iPlotAxisX
     {
-        public double Min { get; set; }
-        public double Span { get; set; } = 100;
+        private readonly System.Windows.Forms.Control m_Owner;
+        public double Min { get; private set; }
+        public double Span { get; private set; } = 100;
+
+        public iPlotAxisX(System.Windows.Forms.Control Owner) { m_Owner = Owner; }
 
         public void SetMinSpan(double MinValue, double SpanValue)
         {
             Min = MinValue;
             Span = SpanValue;
+            m_Owner.Invalidate();
         }
     }
 }
@@ -53,8 +57,14 @@ namespace AxiPlotLibrary
     public class AxiPlotX : Control, ISupportInitialize
     {
         private readonly List<iPlotChannelX> m_Channels = new List<iPlotChannelX>();
-        private readonly iPlotAxisX m_XAxis = new iPlotAxisX();
-        private readonly iPlotAxisX m_YAxis = new iPlotAxisX();
+        private readonly iPlotAxisX m_XAxis;
+        private readonly iPlotAxisX m_YAxis;
+
+        public AxiPlotX()
+        {
+            m_XAxis = new iPlotAxisX(this);
+            m_YAxis = new iPlotAxisX(this);
+        }
 
         public AxHost.State OcxState { get; set; }
         public int ChannelCount { get { return m_Channels.Count; } }
