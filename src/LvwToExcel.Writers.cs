@@ -17,25 +17,24 @@ public partial class LvwToExcel
     // Simple export: title, then a Depths column and the ticked kinds of each visible file, for X, Y or both
     private void ToExcel(string fileName)
     {
-        try
+        ExcelThreadLanguage Language = m_SystemLanguage.m_ExcelThreadLanguage;
+        int Coefficient = m_SettingExcelExport.GetCoefficient_Excel();
+        int AxisCount = m_SettingExcelExport.GetAxisCount_Excel();
+        List<int> Kinds = new List<int>();
+        int[] Checked = { m_SettingExcelExport.GetchkOriginalValue_Excel(), m_SettingExcelExport.GetchkCheckValue_Excel(),
+                          m_SettingExcelExport.GetchkOffset_Excel(), m_SettingExcelExport.GetchkOffsetAll_Excel(),
+                          m_SettingExcelExport.GetchkDisplacement_Excel(), m_SettingExcelExport.GetchkDisplacementAll_Excel() };
+        for (int k = 0; k < Checked.Length; k++)
         {
-            ExcelThreadLanguage Language = m_SystemLanguage.m_ExcelThreadLanguage;
-            int Coefficient = m_SettingExcelExport.GetCoefficient_Excel();
-            int AxisCount = m_SettingExcelExport.GetAxisCount_Excel();
-            List<int> Kinds = new List<int>();
-            int[] Checked = { m_SettingExcelExport.GetchkOriginalValue_Excel(), m_SettingExcelExport.GetchkCheckValue_Excel(),
-                              m_SettingExcelExport.GetchkOffset_Excel(), m_SettingExcelExport.GetchkOffsetAll_Excel(),
-                              m_SettingExcelExport.GetchkDisplacement_Excel(), m_SettingExcelExport.GetchkDisplacementAll_Excel() };
-            for (int k = 0; k < Checked.Length; k++)
+            // displacements only against a baseline
+            if (Checked[k] == 1 && (k < 4 || m_StandardLineSelectedIndex > 0))
             {
-                // displacements only against a baseline
-                if (Checked[k] == 1 && (k < 4 || m_StandardLineSelectedIndex > 0))
-                {
-                    Kinds.Add(k);
-                }
+                Kinds.Add(k);
             }
+        }
 
-            OpenExcel(null);
+        WriteExcel(null, fileName, m_ListPTMDataItem_ToShow.Count * Kinds.Count, () =>
+        {
             m_ExcelSheet1.Cells[1, 1] = m_SettingExcelExport.GetTittle_Excel();
             m_ExcelSheet1.Cells[3, 1] = Language.m_CellName_Depth;
             if (m_ListPTMDataItem_ToShow.Count > 0)
@@ -46,8 +45,6 @@ public partial class LvwToExcel
                     m_ExcelSheet1.Cells[r + 4, 1] = (double)Depths[r].m_Measured_HoleDepth;
                 }
             }
-            m_ProgressBar.Maximum = m_ListPTMDataItem_ToShow.Count * Kinds.Count + 1;
-            m_ProgressBar.Value = 0;
 
             int Column = 2;
             bool ByMeasuringSequence = (m_SettingExcelExport.GetExportStruct_Excel() == 0);
@@ -63,18 +60,7 @@ public partial class LvwToExcel
                     m_ProgressBar.Value++;
                 }
             }
-
-            SaveExcel(fileName);
-            m_ErrorFlag = 0;
-        }
-        catch (Exception)
-        {
-            m_ErrorFlag = 1;
-        }
-        finally
-        {
-            ReleaseExcel();
-        }
+        });
     }
 
     // One kind of one file from column Column on: per axis a column (readings: positive and negative)
@@ -139,20 +125,17 @@ public partial class LvwToExcel
             m_ErrorFlag = 1;
             return;
         }
-        try
+        List<PTMDataItem> Items = new List<PTMDataItem>(m_ListPTMDataItem_ToShow);
+        List<string> Names = new List<string>(m_ListPTMDataItemFileName_ToShow);
+        if (m_SettingExcelExport.GetchkExportBaseLineEnabled_Templet() == 1 && m_StandardLineSelectedIndex > 0)
         {
-            List<PTMDataItem> Items = new List<PTMDataItem>(m_ListPTMDataItem_ToShow);
-            List<string> Names = new List<string>(m_ListPTMDataItemFileName_ToShow);
-            if (m_SettingExcelExport.GetchkExportBaseLineEnabled_Templet() == 1 && m_StandardLineSelectedIndex > 0)
-            {
-                Items.Insert(0, m_StandardPTMDataItem);
-                Names.Insert(0, m_StandardPTMDataItem.m_Data_File_Name.Replace(".zc", ""));
-            }
+            Items.Insert(0, m_StandardPTMDataItem);
+            Names.Insert(0, m_StandardPTMDataItem.m_Data_File_Name.Replace(".zc", ""));
+        }
 
-            OpenExcel(templetFullPath);
+        WriteExcel(templetFullPath, fileName, Items.Count, () =>
+        {
             m_ExcelSheet1.Cells[1, 1] = m_SettingExcelExport.GetTittle_Templet();
-            m_ProgressBar.Maximum = Items.Count + 1;
-            m_ProgressBar.Value = 0;
             for (int i = 0; i < Items.Count; i++)
             {
                 PTMDataItem Item = Items[i];
@@ -186,18 +169,7 @@ public partial class LvwToExcel
                 }
                 m_ProgressBar.Value++;
             }
-
-            SaveExcel(fileName);
-            m_ErrorFlag = 0;
-        }
-        catch (Exception)
-        {
-            m_ErrorFlag = 1;
-        }
-        finally
-        {
-            ReleaseExcel();
-        }
+        });
     }
 
     // The list view's column captions and rows to a sheet, as ToCSV writes them to text
@@ -209,11 +181,8 @@ public partial class LvwToExcel
             m_ErrorFlag = 1;
             return;
         }
-        try
+        WriteExcel(null, strExcelName, lvwShow.Items.Count, () =>
         {
-            OpenExcel(null);
-            m_ProgressBar.Maximum = lvwShow.Items.Count + 1;
-            m_ProgressBar.Value = 0;
             for (int c = 0; c < lvwShow.Columns.Count; c++)
             {
                 m_ExcelSheet1.Cells[1, c + 1] = lvwShow.Columns[c].Text;
@@ -226,7 +195,25 @@ public partial class LvwToExcel
                 }
                 m_ProgressBar.Value++;
             }
-            SaveExcel(strExcelName);
+        });
+    }
+
+    // Opens a new workbook (or the template) with its first sheet, lets Fill write it with the progress bar
+    // counting Steps, saves it as fileName and releases the Excel objects; m_ErrorFlag 0 on success, 1 on failure
+    private void WriteExcel(string templetFullPath, string fileName, int Steps, Action Fill)
+    {
+        try
+        {
+            m_ProgressBar.Maximum = Steps + 1;
+            m_ProgressBar.Value = 0;
+            m_ExcelApp1 = new Excel.Application();
+            m_ExcleBooks1 = m_ExcelApp1.Workbooks;
+            m_ExcleBook1 = (templetFullPath == null) ? m_ExcleBooks1.Add() : m_ExcleBooks1.Open(templetFullPath);
+            m_ExcelSheet1 = m_ExcleBook1.Worksheets[0];
+            Fill();
+            m_ExcleBook1.SaveAs(fileName, Excel.XlFileFormat.xlExcel7, null, null, null, null,
+                Excel.XlSaveAsAccessMode.xlExclusive, null, null, null, null, null);
+            m_ProgressBar.Value = m_ProgressBar.Maximum;
             m_ErrorFlag = 0;
         }
         catch (Exception)
@@ -235,39 +222,18 @@ public partial class LvwToExcel
         }
         finally
         {
-            ReleaseExcel();
+            if (m_ExcleBook1 != null)
+            {
+                m_ExcleBook1.Close();
+            }
+            if (m_ExcelApp1 != null)
+            {
+                m_ExcelApp1.Quit();
+            }
+            m_ExcelSheet1 = null;
+            m_ExcleBook1 = null;
+            m_ExcleBooks1 = null;
+            m_ExcelApp1 = null;
         }
-    }
-
-    // A new workbook, or the template opened, with its first sheet
-    private void OpenExcel(string templetFullPath)
-    {
-        m_ExcelApp1 = new Excel.Application();
-        m_ExcleBooks1 = m_ExcelApp1.Workbooks;
-        m_ExcleBook1 = (templetFullPath == null) ? m_ExcleBooks1.Add() : m_ExcleBooks1.Open(templetFullPath);
-        m_ExcelSheet1 = m_ExcleBook1.Worksheets[0];
-    }
-
-    private void SaveExcel(string fileName)
-    {
-        m_ExcleBook1.SaveAs(fileName, Excel.XlFileFormat.xlExcel7, null, null, null, null,
-            Excel.XlSaveAsAccessMode.xlExclusive, null, null, null, null, null);
-        m_ProgressBar.Value = m_ProgressBar.Maximum;
-    }
-
-    private void ReleaseExcel()
-    {
-        if (m_ExcleBook1 != null)
-        {
-            m_ExcleBook1.Close();
-        }
-        if (m_ExcelApp1 != null)
-        {
-            m_ExcelApp1.Quit();
-        }
-        m_ExcelSheet1 = null;
-        m_ExcleBook1 = null;
-        m_ExcleBooks1 = null;
-        m_ExcelApp1 = null;
     }
 }

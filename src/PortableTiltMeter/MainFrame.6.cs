@@ -101,29 +101,36 @@ public partial class MainFrame : Form {
             }
 
 
-            // OK, at last, I get the method to set the range good and well.
-            // This is a good method for getting the data-range. 
-            double theSpan2 = (m_AutoZoom_MaxX_X - m_AutoZoom_MinX_X) + 100;
-            float theNewSpan2 = Math.Abs((float)theSpan2);
-            axiPlotX_X.get_XAxis(0).SetMinSpan(0 - theNewSpan2, theSpan2 * 2);
-            axiPlotX_X.get_YAxis(0).SetMinSpan(m_AutoZoom_MinX_Y - 1, (m_AutoZoom_MaxX_Y - m_AutoZoom_MinX_Y) + 10);
-
-            double theSpan = (m_AutoZoom_MaxY_X - m_AutoZoom_MinY_X) + 100;
-            float theNewSpan = Math.Abs((float)theSpan);
-            axiPlotX_Y.get_XAxis(0).SetMinSpan(0- theNewSpan, theSpan * 2);
-            axiPlotX_Y.get_YAxis(0).SetMinSpan(m_AutoZoom_MinY_Y - 1, (m_AutoZoom_MaxY_Y - m_AutoZoom_MinY_Y) + 10);
-
-            NumUDMinX_X.Value = Convert.ToInt32(axiPlotX_X.get_XAxis(0).Min);
-            NumUDSpanX_X.Value = Convert.ToInt32(axiPlotX_X.get_XAxis(0).Span);
-            NumUDMinX_Y.Value = Convert.ToInt32(axiPlotX_X.get_YAxis(0).Min);
-            NumUDSpanX_Y.Value = Convert.ToInt32(axiPlotX_X.get_YAxis(0).Span);
-
-            NumUDMinY_X.Value = Convert.ToInt32(axiPlotX_Y.get_XAxis(0).Min);
-            NumUDSpanY_X.Value = Convert.ToInt32(axiPlotX_Y.get_XAxis(0).Span);
-            NumUDMinY_Y.Value = Convert.ToInt32(axiPlotX_Y.get_YAxis(0).Min);
-            NumUDSpanY_Y.Value = Convert.ToInt32(axiPlotX_Y.get_YAxis(0).Span);
+            SetIplotAutoRange();
 
         }
+    }
+
+    /// <summary>
+    /// Sets both plots' axes from the auto-zoom extents and shows them in the zoom boxes.
+    /// </summary>
+    private void SetIplotAutoRange() {
+        // OK, at last, I get the method to set the range good and well.
+        // This is a good method for getting the data-range. 
+        double theSpan2 = (m_AutoZoom_MaxX_X - m_AutoZoom_MinX_X) + 100;
+        float theNewSpan2 = Math.Abs((float)theSpan2);
+        axiPlotX_X.get_XAxis(0).SetMinSpan(0 - theNewSpan2, theSpan2 * 2);
+        axiPlotX_X.get_YAxis(0).SetMinSpan(m_AutoZoom_MinX_Y - 1, (m_AutoZoom_MaxX_Y - m_AutoZoom_MinX_Y) + 10);
+
+        double theSpan = (m_AutoZoom_MaxY_X - m_AutoZoom_MinY_X) + 100;
+        float theNewSpan = Math.Abs((float)theSpan);
+        axiPlotX_Y.get_XAxis(0).SetMinSpan(0- theNewSpan, theSpan * 2);
+        axiPlotX_Y.get_YAxis(0).SetMinSpan(m_AutoZoom_MinY_Y - 1, (m_AutoZoom_MaxY_Y - m_AutoZoom_MinY_Y) + 10);
+
+        NumUDMinX_X.Value = Convert.ToInt32(axiPlotX_X.get_XAxis(0).Min);
+        NumUDSpanX_X.Value = Convert.ToInt32(axiPlotX_X.get_XAxis(0).Span);
+        NumUDMinX_Y.Value = Convert.ToInt32(axiPlotX_X.get_YAxis(0).Min);
+        NumUDSpanX_Y.Value = Convert.ToInt32(axiPlotX_X.get_YAxis(0).Span);
+
+        NumUDMinY_X.Value = Convert.ToInt32(axiPlotX_Y.get_XAxis(0).Min);
+        NumUDSpanY_X.Value = Convert.ToInt32(axiPlotX_Y.get_XAxis(0).Span);
+        NumUDMinY_Y.Value = Convert.ToInt32(axiPlotX_Y.get_YAxis(0).Min);
+        NumUDSpanY_Y.Value = Convert.ToInt32(axiPlotX_Y.get_YAxis(0).Span);
     }
 
     private void UpdateTheIplot_Old(int StandardLineSelectedIndex, int ShowDataTypeIndex, int CalculationOrderIndex, List<PTMDataItem> ListPTMDataItemParam, List<string> ListPTMDataItemFileNameParam) {
@@ -491,25 +498,7 @@ public partial class MainFrame : Form {
             }
         }
 
-        double theSpan2 = (m_AutoZoom_MaxX_X - m_AutoZoom_MinX_X) + 100;
-        float theNewSpan2 = Math.Abs((float)theSpan2);
-        axiPlotX_X.get_XAxis(0).SetMinSpan(0 - theNewSpan2, theSpan2 * 2);
-        axiPlotX_X.get_YAxis(0).SetMinSpan(m_AutoZoom_MinX_Y - 1, (m_AutoZoom_MaxX_Y - m_AutoZoom_MinX_Y) + 10);
-
-        double theSpan = (m_AutoZoom_MaxY_X - m_AutoZoom_MinY_X) + 100;
-        float theNewSpan = Math.Abs((float)theSpan);
-        axiPlotX_Y.get_XAxis(0).SetMinSpan(0 - theNewSpan, theSpan * 2);
-        axiPlotX_Y.get_YAxis(0).SetMinSpan(m_AutoZoom_MinY_Y - 1, (m_AutoZoom_MaxY_Y - m_AutoZoom_MinY_Y) + 10);
-
-        NumUDMinX_X.Value = Convert.ToInt32(axiPlotX_X.get_XAxis(0).Min);
-        NumUDSpanX_X.Value = Convert.ToInt32(axiPlotX_X.get_XAxis(0).Span);
-        NumUDMinX_Y.Value = Convert.ToInt32(axiPlotX_X.get_YAxis(0).Min);
-        NumUDSpanX_Y.Value = Convert.ToInt32(axiPlotX_X.get_YAxis(0).Span);
-
-        NumUDMinY_X.Value = Convert.ToInt32(axiPlotX_Y.get_XAxis(0).Min);
-        NumUDSpanY_X.Value = Convert.ToInt32(axiPlotX_Y.get_XAxis(0).Span);
-        NumUDMinY_Y.Value = Convert.ToInt32(axiPlotX_Y.get_YAxis(0).Min);
-        NumUDSpanY_Y.Value = Convert.ToInt32(axiPlotX_Y.get_YAxis(0).Span);
+        SetIplotAutoRange();
     }
 
     private void SetDataGridView(int ShowDataTypeIndex, int CalculationOrderIndex, List<PTMDataItem> ListPTMDataItemParam, List<string> ListPTMDataItemFileNameParam) {
