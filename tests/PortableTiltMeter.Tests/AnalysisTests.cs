@@ -21,7 +21,7 @@ namespace PortableTiltMeter.Tests
             return Ui.Answering(f => f.GetType().Name == "DialogForm" ? Ui.FileName(f, paths) : answer, action);
         }
 
-        public static void AddBaseLine(App app, string path)
+        internal static void AddBaseLine(App app, string path)
         {
             app.Call("CMenuItemBaseLineBtn_SetCheckedState", 0);
             WithFiles(DeviceTabTests.Ok, () => app.Call("OnbtnSetStandardLineClick", null, EventArgs.Empty), path);

@@ -34,7 +34,7 @@ namespace PortableTiltMeter.Tests
         }
 
         /// Selects items of the file list, with the focus in the list.
-        public static void SelectFiles(App app, params string[] names)
+        internal static void SelectFiles(App app, params string[] names)
         {
             ListView list = app.Get<ListView>("filesList");
             foreach (ListViewItem item in list.Items)
