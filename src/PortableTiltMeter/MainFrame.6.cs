@@ -269,7 +269,10 @@ public partial class MainFrame : Form {
         }
     }
 
-    private void SetDataGridView_Null_Old() {
+    /// <summary>
+    /// Empties the grid and lays out its read-only form with the Depths column.
+    /// </summary>
+    private void ResetDataGridView() {
         dataGridView1.Columns.Clear();
 
         dataGridView1.RowHeadersVisible = false;
@@ -283,6 +286,10 @@ public partial class MainFrame : Form {
         CombineCol.Width = 62;
         CombineCol.HeaderText = m_SystemLanguage.m_MainFrameLanguage.m_DataGridView_HeaderTex_Depth;
         dataGridView1.Columns.Add(CombineCol);
+    }
+
+    private void SetDataGridView_Null_Old() {
+        ResetDataGridView();
 
         for (int i = 0; i < m_ListPTMDataItemFileName_Selected.Count; i++) {
             DataGridViewColumn column1 = new DataGridViewColumn();
@@ -349,19 +356,7 @@ public partial class MainFrame : Form {
     }
 
     private void SetDataGridView_Compare_Old(int StandardLineSelectedIndex) {
-        dataGridView1.Columns.Clear();
-
-        dataGridView1.RowHeadersVisible = false;
-        dataGridView1.ReadOnly = true;
-        dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-        dataGridView1.AllowUserToAddRows = false;
-
-        DataGridViewColumn CombineCol = new DataGridViewColumn();
-        CombineCol.CellTemplate = new DataGridViewTextBoxCell();      // 单元格类型
-        CombineCol.SortMode = DataGridViewColumnSortMode.NotSortable; // 排序方式
-        CombineCol.Width = 62;
-        CombineCol.HeaderText = m_SystemLanguage.m_MainFrameLanguage.m_DataGridView_HeaderTex_Depth;
-        dataGridView1.Columns.Add(CombineCol);
+        ResetDataGridView();
 
         for (int i = 0; i < m_ListPTMDataItemFileName_Selected.Count; i++) {
             DataGridViewColumn column1 = new DataGridViewColumn();
@@ -509,19 +504,7 @@ public partial class MainFrame : Form {
     /// Depths column, then an X and a Y column per file headed with the time from its name; columns of unticked files hidden.
     /// </summary>
     private void SetDataGridView(PTMDataItem StandardPTMDataItem, int ShowDataTypeIndex, int CalculationOrderIndex, List<PTMDataItem> ListPTMDataItemParam, List<string> ListPTMDataItemFileNameParam) {
-        dataGridView1.Columns.Clear();
-
-        dataGridView1.RowHeadersVisible = false;
-        dataGridView1.ReadOnly = true;
-        dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-        dataGridView1.AllowUserToAddRows = false;
-
-        DataGridViewColumn CombineCol = new DataGridViewColumn();
-        CombineCol.CellTemplate = new DataGridViewTextBoxCell();      // 单元格类型
-        CombineCol.SortMode = DataGridViewColumnSortMode.NotSortable; // 排序方式
-        CombineCol.Width = 62;
-        CombineCol.HeaderText = m_SystemLanguage.m_MainFrameLanguage.m_DataGridView_HeaderTex_Depth;
-        dataGridView1.Columns.Add(CombineCol);
+        ResetDataGridView();
 
         List<List<PTMMeasureDataXY>> ListAllData = new List<List<PTMMeasureDataXY>>();
         for (int i = 0; i < ListPTMDataItemParam.Count; i++) {
