@@ -754,6 +754,10 @@ namespace PortableTiltMeter
                 this.tableLayoutPanel4.Visible = false;
                 this.tableLayoutPanel7.Visible = true;
             }
+            // Both panels were added at cell 0,0; the shown one takes that cell and the hidden one
+            // the second, so a layout that keeps hidden controls in the table still shows it in full.
+            this.tableLayoutPanel2.SetCellPosition(ExcelExportType == 0 ? this.tableLayoutPanel4 : this.tableLayoutPanel7, new TableLayoutPanelCellPosition(0, 0));
+            this.tableLayoutPanel2.SetCellPosition(ExcelExportType == 0 ? this.tableLayoutPanel7 : this.tableLayoutPanel4, new TableLayoutPanelCellPosition(0, 1));
             // Collapses the body table from the designer's two 50% columns to a single 100%
             // column, so the visible panel is sized to the whole body width. Rebuilding the styles
             // on each call keeps the count at one however often the radios are clicked.

@@ -279,6 +279,9 @@ public partial class MainFrame : Form {
         dataGridView1.ReadOnly = true;
         dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         dataGridView1.AllowUserToAddRows = false;
+        // A fixed heading height that holds the three lines of a data column's heading: X or Y, date, time.
+        dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+        dataGridView1.ColumnHeadersHeight = 3 * dataGridView1.ColumnHeadersDefaultCellStyle.Font.Height + 8;
 
         DataGridViewColumn CombineCol = new DataGridViewColumn();
         CombineCol.CellTemplate = new DataGridViewTextBoxCell();      // 单元格类型

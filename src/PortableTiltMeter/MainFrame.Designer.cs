@@ -1425,7 +1425,7 @@ namespace PortableTiltMeter
             this.txtMeasureOperator.Name = "txtMeasureOperator";
             this.txtMeasureOperator.Size = new System.Drawing.Size(159, 21);
             this.txtMeasureOperator.TabIndex = 22;
-            this.txtMeasureOperator.Text = "Tester";
+            this.txtMeasureOperator.Text = "QUN";
             this.txtMeasureOperator.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // txtMeasureUnit

@@ -382,6 +382,7 @@ namespace PortableTiltMeter
 
             //目录树获得焦点时需进行的相关操作
             this.directoryTree.GotFocus += new System.EventHandler(this.OnDirectoryTreeGotFocus);
+            this.directoryTree.Enter += new System.EventHandler(this.OnDirectoryTreeGotFocus);
 
             //listview中的item单击时发生的事件,根据相应的信号量对items进行排序
             this.filesList.ColumnClick +=new System.Windows.Forms.ColumnClickEventHandler(this.OnFilesListColumnClick);
@@ -391,6 +392,7 @@ namespace PortableTiltMeter
             this.filesList.DoubleClick += new EventHandler(this.OnFilesListDoubleClick);
 
             this.filesList.GotFocus += new System.EventHandler(this.OnFilesListGotFocus);
+            this.filesList.Enter += new System.EventHandler(this.OnFilesListGotFocus);
 
             this.btnLastGrade.Click += new EventHandler(this.OnBtnLastGradeClick);
 

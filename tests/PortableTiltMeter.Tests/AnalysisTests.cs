@@ -79,7 +79,10 @@ namespace PortableTiltMeter.Tests
                 Assert.Equal((int)ShowDataType.DISPLACEMENT_ALL, app.Get<ComboBox>("cbBShowDataType").SelectedIndex);
                 Assert.Equal(3, app.Get<AxiPlotX>("axiPlotX_X").ChannelCount);
                 Assert.Equal(3, app.Get<AxiPlotX>("axiPlotX_Y").ChannelCount);
-                Assert.Equal(7, app.Get<DataGridView>("dataGridView1").Columns.Count);
+                DataGridView grid = app.Get<DataGridView>("dataGridView1");
+                Assert.Equal(7, grid.Columns.Count);
+                // each data column's heading shows its three lines: X or Y, the file's date and its time
+                Assert.InRange(TextRenderer.MeasureText(grid.Columns[1].HeaderText, grid.ColumnHeadersDefaultCellStyle.Font).Height, 1, grid.ColumnHeadersHeight);
                 Assert.Equal(Expected(Files[1], 5, 0, Files[0], 0), Row(app, 0)[1]);
 
                 var shown = Import(app, "OK", Stub(Files[1]));

@@ -37,14 +37,25 @@ namespace PortableTiltMeter.Tests
             return double.Parse(Cell(cells, row, column), CultureInfo.InvariantCulture);
         }
 
-        /// Presses the export button, confirms the dialog, names the file (or cancels) and declines opening it.
+        /// Presses the export button, confirms the dialog once the panel it shows has room for all its fields,
+        /// names the file (or cancels) and declines opening it.
         static List<string> Export(App app, string file)
         {
-            return Ui.Answering(f => f is ExportExcelDlg ? DeviceTabTests.Ok
+            bool inFull = false;
+            var shown = Ui.Answering(f => f is ExportExcelDlg ? (inFull = ShownInFull(f)) ? DeviceTabTests.Ok : DeviceTabTests.Cancel
                                    : f.GetType().Name == "DialogForm" ? (file == null ? "Cancel" : Ui.FileName(f, file))
                                    : f is MyMessageBox && f.Text != app.Get<SystemLanguage>("m_SystemLanguage").m_ExcelThreadLanguage.m_ErrorMsg ? DeviceTabTests.No
                                    : DeviceTabTests.Ok,
                                 () => app.Call("OnbtnSaveAsExcelClick", null, EventArgs.Empty));
+            Assert.True(inFull, "the export dialog's panel is cut off");
+            return shown;
+        }
+
+        /// Whether the panel shown, simple or template export, holds each of its visible fields inside its height.
+        static bool ShownInFull(Form dialog)
+        {
+            TableLayoutPanel shown = new[] { "tableLayoutPanel4", "tableLayoutPanel7" }.Select(n => Ui.Get<TableLayoutPanel>(dialog, n)).Single(p => p.Visible);
+            return shown.Controls.Cast<Control>().Where(c => c.Visible).All(c => c.Bottom <= shown.ClientSize.Height);
         }
 
         static App Imported()

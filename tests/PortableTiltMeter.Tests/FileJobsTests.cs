@@ -16,6 +16,13 @@ namespace PortableTiltMeter.Tests
             return File.ReadAllLines(file).Skip(12).Select(l => float.Parse(l.Split(',')[0], System.Globalization.CultureInfo.InvariantCulture)).ToArray();
         }
 
+        /// A point on the file name of a row of the file list.
+        static System.Drawing.Point At(ListView list, string name)
+        {
+            System.Drawing.Rectangle row = list.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == name).Bounds;
+            return new System.Drawing.Point(60, row.Top + row.Height / 2);
+        }
+
         static MainFrameLanguage Text(App app) { return app.Get<SystemLanguage>("m_SystemLanguage").m_MainFrameLanguage; }
 
         [Fact]
@@ -83,7 +90,18 @@ namespace PortableTiltMeter.Tests
                 Ui.Answering(f => DeviceTabTests.Cancel, () => app.Call("OnbtnDeleteFileClick", null, EventArgs.Empty));
                 Assert.Equal(5, Directory.GetFiles(dev["A001/P001"]).Length);
 
-                DeviceTabTests.SelectFiles(app, Names[0], Names[1]);
+                // after a click in the tree, the operator box's check shows its message as the mouse leaves it for
+                // the list; clicks in the list after that still make the list the focus
+                app.Get<TabControl>("tabControl1").SelectedIndex = 0;
+                TreeNode hole = app.Get<TreeView>("directoryTree").SelectedNode;
+                Ui.Click(hole.TreeView, new System.Drawing.Point(hole.Bounds.Left + 5, hole.Bounds.Top + 5));
+                TextBox op = app.Get<TextBox>("txtMeasureOperator");
+                op.Focus();
+                op.Text = "AB";
+                ListView list = app.Get<ListView>("filesList");
+                var shown = Ui.Answering(f => DeviceTabTests.Ok, () => Ui.Click(list, At(list, Names[0])));
+                Assert.Contains(string.Format(Text(app).m_Input_WrongLength_Msg, 3), shown.Single());
+                Ui.Click(list, At(list, Names[1]), ctrl: true);
                 Ui.Answering(f => DeviceTabTests.Ok, () => app.Call("OnbtnDeleteFileClick", null, EventArgs.Empty));
                 Assert.Equal(new[] { Names[2], Names[3], "Config.zc" }.OrderBy(n => n),
                     Directory.GetFiles(dev["A001/P001"]).Select(Path.GetFileName).OrderBy(n => n));

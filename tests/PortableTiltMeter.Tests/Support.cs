@@ -64,6 +64,17 @@ namespace PortableTiltMeter.Tests
             return All(dialog).OfType<Button>().Any(b => b.Text == "Save") ? "Save" : "Open";
         }
 
+        /// Clicks the point of control c with the mouse on the test display, holding Ctrl if asked, and lets the
+        /// window take the events.
+        public static void Click(Control c, System.Drawing.Point point, bool ctrl = false)
+        {
+            System.Drawing.Point at = c.PointToScreen(point);
+            string click = "mousemove " + at.X + " " + at.Y + " click 1";
+            Process x = Process.Start(new ProcessStartInfo("xdotool", ctrl ? "keydown ctrl " + click + " keyup ctrl" : click) { UseShellExecute = false });
+            while (!x.HasExited) Application.DoEvents();
+            for (int i = 0; i < 30; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+        }
+
         public static System.Collections.Generic.IEnumerable<Control> All(Control c)
         {
             return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(All));
