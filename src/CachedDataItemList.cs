@@ -83,7 +83,7 @@ public class CachedDataItemList {
     public void PushData(CachedDataItem item) {
         m_CachedDataItemList.Add(item);
 
-        if (m_CachedDataItemList.Count > m_CacheDataCount) {
+        while (m_CachedDataItemList.Count > m_CacheDataCount) {
             m_CachedDataItemList.RemoveAt(0);
         }
     }

@@ -52,6 +52,7 @@ public class Database : IDisposable
         {
 
             SQLiteConnection ct = new SQLiteConnection("Data Source =" + fullpath);
+            ReleaseConnection();
             m_db = ct;
             ct.Open();
         }
@@ -78,6 +79,7 @@ public class Database : IDisposable
     {
         SQLiteCommand Command = null;
 
+        m_db.Close();
         m_db.ConnectionString = "Data Source =" + fullpath;
         m_db.Open();
         {

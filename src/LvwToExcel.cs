@@ -259,28 +259,29 @@ public partial class LvwToExcel
             int SubItemsCount = lvwShow.Items[0].SubItems.Count;
             if ((!String.IsNullOrEmpty(strExcelName)) && (ItemsCount > 0))
             {
-                StreamWriter sw = new StreamWriter(strExcelName, true, Encoding.Default);
-
-                //表头
-                string[] strArray = new string[SubItemsCount];
-                for (int i = 0; i < SubItemsCount; i++)
+                using (StreamWriter sw = new StreamWriter(strExcelName, false, Encoding.Default))
                 {
-                    strArray[i] = lvwShow.Columns[i].Text;
-                }
-                sw.WriteLine(string.Join("|", strArray));
-
-                //内容
-                for (int r = 0; r < ItemsCount; r++)
-                {
-                    strArray[0] = lvwShow.Items[r].Text;
-                    for (int i = 1; i < SubItemsCount; i++)
+                    //表头
+                    string[] strArray = new string[SubItemsCount];
+                    for (int i = 0; i < SubItemsCount; i++)
                     {
-                        strArray[i] = lvwShow.Items[r].SubItems[i].Text;
+                        strArray[i] = lvwShow.Columns[i].Text;
                     }
-                    sw.WriteLine(string.Join("|", strArray));
+                    sw.WriteLine(string.Join(",", strArray));
+
+                    //内容
+                    for (int r = 0; r < ItemsCount; r++)
+                    {
+                        strArray[0] = lvwShow.Items[r].Text;
+                        for (int i = 1; i < SubItemsCount; i++)
+                        {
+                            strArray[i] = lvwShow.Items[r].SubItems[i].Text;
+                        }
+                        sw.WriteLine(string.Join(",", strArray));
+                    }
+                    sw.Flush();  //缓存中数据写入基础流
+                    sw.Close();                                        
                 }
-                sw.Flush();  //缓存中数据写入基础流
-                sw.Close();                                        
             }
         }
     }

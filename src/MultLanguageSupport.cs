@@ -577,12 +577,19 @@ public class DataManageDlgLanguage
         m_GroupBox_DirectoryList = "目录列表";
         m_GroupBox_FileList = "文件列表";
 
+        m_ConnectFailure = "连接失败！：";
+        m_ComFailure_SerialPort = "主机串口通信失败！(网关号：{0})" + "\r\n\r\n" + "请检查串口连接后重新尝试！";
+        m_ComFailure_Internet = "主机网络通信失败！(网关号：{0})" + "\r\n\r\n" + "请检查网络连接后重新尝试！";
         m_Server_Stop = "服务已停止！  ";
     }
 
     public void LoadEnglish()
     {
-        m_Title = "";
+        m_Title = "Device Interaction";
+
+        m_Path = "Path:";
+        m_GroupBox_DirectoryList = "Directory List";
+        m_GroupBox_FileList = "File List";
 
         m_ConnectFailure = "Connection Failed！：";
         m_ComFailure_SerialPort = "SerialPort Communication Failed！(GatewayID：{0})" + "\r\n\r\n" + "Please Check The SerialPort And Try Again！";

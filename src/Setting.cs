@@ -129,6 +129,7 @@ public class Setting : IDisposable
 		String name, val;
 		
 		SQLiteCommand command = new SQLiteCommand(m_systemdb.GetDB());
+		SQLiteDataReader reader = null;
 		try
 		{
 			// Cleared before any row is read, so even a load that fails midway leaves the flag
@@ -137,7 +138,7 @@ public class Setting : IDisposable
 			
 			String sql = "SELECT name,value FROM option;";
 			command.CommandText = sql;
-			SQLiteDataReader reader = command.ExecuteReader();
+			reader = command.ExecuteReader();
 			
 			while (reader.Read())
 			{
@@ -150,7 +151,7 @@ public class Setting : IDisposable
 				else if (name.Equals("ComType"))
 				{
 					// Convert.ToInt32 throws FormatException on non-numeric text such as "abc";
-					// the exception leaves the loop, the finally block still disposes the command,
+					// the exception leaves the loop, the finally block still disposes the reader and the command,
 					// and later rows are never read.
 					m_ComType = Convert.ToInt32(val);
 				}
@@ -226,6 +227,8 @@ public class Setting : IDisposable
 		}
 		finally
 		{
+			if (reader != null)
+				reader.Dispose();
 			command.Dispose();
 		}
 	}
@@ -660,12 +663,13 @@ public class Setting : IDisposable
     private bool ItemHasModify(String itemName, String configValue)
     {
         SQLiteCommand command = new SQLiteCommand(m_systemdb.GetDB());
+        SQLiteDataReader reader = null;
         try
         {
             String sql = "SELECT value from option where name=@name;";
             command.CommandText = sql;
             command.Parameters.AddWithValue("@name", itemName);
-            SQLiteDataReader reader = command.ExecuteReader();
+            reader = command.ExecuteReader();
             // No row for the name counts as "not equal", which sends the caller into an UPDATE
             // that then changes nothing.
             if (!reader.Read())
@@ -679,6 +683,8 @@ public class Setting : IDisposable
         }
         finally
         {
+            if (reader != null)
+                reader.Dispose();
             command.Dispose();
         }
         return true;

@@ -79,11 +79,9 @@ public class SettingExcelExport : IDisposable
         // once.
         selectConfigValueSql = "SELECT name,value FROM ExcelExport;";
 
-        using (SQLiteCommand cmd = new SQLiteCommand(m_systemdb.GetDB()))
+        using (SQLiteCommand cmd = new SQLiteCommand(selectConfigValueSql, m_systemdb.GetDB()))
+        using (SQLiteDataReader reader = cmd.ExecuteReader())
         {
-            cmd.CommandText = selectConfigValueSql;
-            SQLiteDataReader reader;
-            reader = cmd.ExecuteReader();
             // An empty table ends loading here and leaves every field at its previous value;
             // otherwise the do-while handles the row already read before advancing.
             if (!reader.Read())
@@ -335,13 +333,14 @@ public class SettingExcelExport : IDisposable
         {
             cmd.CommandText = "SELECT value from ExcelExport where name=@name;";
             cmd.Parameters.AddWithValue("@name", itemName);
-            SQLiteDataReader reader;
-            reader = cmd.ExecuteReader();
-            // return false if there are no rows
-            if (!reader.Read())
-                return false;
-            if (!reader.GetString(0).Equals(configValue))
-                return false;
+            using (SQLiteDataReader reader = cmd.ExecuteReader())
+            {
+                // return false if there are no rows
+                if (!reader.Read())
+                    return false;
+                if (!reader.GetString(0).Equals(configValue))
+                    return false;
+            }
         }
 
         return true;

@@ -794,6 +794,7 @@ namespace PortableTiltMeter
                 txtTempletName_Templet.Text = dlg.SafeFileName;
                 txtTempletPath_Templet.Text = System.IO.Directory.GetParent(dlg.FileName).FullName;
             }
+            dlg.Dispose();
         }
 
         /// <summary>

@@ -651,23 +651,23 @@ namespace PortableTiltMeter {
             
             List<string> ptmDataStringList = new List<string>();
             
-            StreamReader myStreamReader = new StreamReader(FileParam.FullName);
-            try {
-                while (myStreamReader.Peek() >= 0) {
-                    string tempStr = myStreamReader.ReadLine();
-                    ptmDataStringList.Add(tempStr);
-                }
-            } finally {
-                if (myStreamReader != null){
-                    myStreamReader.Dispose();
-                }
-            }
-
             string SaveDataDir;
             string FoldPath;
             string FileName;
             string FilePathName = "";
             try {
+                StreamReader myStreamReader = new StreamReader(FileParam.FullName);
+                try {
+                    while (myStreamReader.Peek() >= 0) {
+                        string tempStr = myStreamReader.ReadLine();
+                        ptmDataStringList.Add(tempStr);
+                    }
+                } finally {
+                    if (myStreamReader != null){
+                        myStreamReader.Dispose();
+                    }
+                }
+
                 ptmDataItem = new PTMDataItem();
                 ptmDataItem.LoadData(ptmDataStringList);
                 if (ptmDataItem.m_IsDataDamaged) {

@@ -45,7 +45,7 @@ namespace PortableTiltMeter
 
                         if (!((FileAttributes)Dir.Attributes).ToString().Contains(FileAttributes.Hidden.ToString()) && !((FileAttributes)Dir.Attributes).ToString().Contains(FileAttributes.System.ToString()))
                         {
-                            Directory.Delete(ArrayPathParam[i], true);
+                            DeleteFiles(Directory.GetFileSystemEntries(ArrayPathParam[i]));
                         }
                     }
                 }
@@ -160,18 +160,18 @@ namespace PortableTiltMeter
         {
             List<string> temp_List_string = new List<string>();
 
-            //从文件中读取数据
-            using (StreamReader DataSR = new StreamReader(FileParam.FullName))
-            {
-                while (DataSR.Peek() >= 0)
-                {
-                    string temp_string = DataSR.ReadLine();
-                    temp_List_string.Add(temp_string);
-                }
-            }
-
             try
             {
+                //从文件中读取数据
+                using (StreamReader DataSR = new StreamReader(FileParam.FullName))
+                {
+                    while (DataSR.Peek() >= 0)
+                    {
+                        string temp_string = DataSR.ReadLine();
+                        temp_List_string.Add(temp_string);
+                    }
+                }
+
                 //数据解析出来,装入数据项中
                 PTMDataItem m_PtmDataItem = new PTMDataItem();
                 m_PtmDataItem.LoadData(temp_List_string);

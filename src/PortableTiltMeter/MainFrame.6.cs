@@ -316,6 +316,9 @@ public partial class MainFrame : Form {
             dataGridView1.Columns.Add(column2);
         }
 
+        if (m_ListPTMDataItem_Selected.Count < 1) {
+            return;
+        }
         Array array = Array.CreateInstance(typeof(float), m_ListPTMDataItem_Selected[0].m_Readings, dataGridView1.Columns.Count);
 
         for (int i = 0; i < m_ListPTMDataItem_Selected.Count; i++) {

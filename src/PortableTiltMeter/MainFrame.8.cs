@@ -41,7 +41,7 @@ namespace PortableTiltMeter
         private void OnmenuShortCut_HelpClick(object sender, EventArgs e)
         {
             string str;
-            string str1 = Directory.GetCurrentDirectory();
+            string str1 = AppDomain.CurrentDomain.BaseDirectory;
             str = "PortableTiltMeter Help - CN.chm";
             if (this.m_LanguageType == LanguageType.English)
             {

@@ -704,7 +704,7 @@ namespace PortableTiltMeter
             LoadTreeView();      
 
             //初始化ListView的排序方式
-            filesList.ListViewItemSorter = new ListViewItemComparer(2, true);     //ListView降序排列方式设置初始化  初始按照度量时间降序排列
+            filesList.ListViewItemSorter = new ListViewItemComparer(2, true);     //ListView升序排列方式设置初始化  初始按照类型列升序排列
 
 
             //初始化Modified Sorted的次序

@@ -385,6 +385,7 @@ namespace PortableTiltMeter
             }
             else
             {
+                m_IsDataLengthMatch = true;
                 for (int i = 0; i < m_List_Offset.Count; i++)
                 {
                     PTMMeasureDataXY temp = new PTMMeasureDataXY();
@@ -416,6 +417,7 @@ namespace PortableTiltMeter
             }
             else
             {
+                m_IsDataLengthMatch = true;
                 for (int i = 0; i < m_List_OffsetAll.Count; i++)
                 {
                     PTMMeasureDataXY temp = new PTMMeasureDataXY();

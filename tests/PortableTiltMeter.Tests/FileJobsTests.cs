@@ -1,4 +1,5 @@
 using System;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -25,6 +26,9 @@ namespace PortableTiltMeter.Tests
 
         static MainFrameLanguage Text(App app) { return app.Get<SystemLanguage>("m_SystemLanguage").m_MainFrameLanguage; }
 
+        /// Holds a file open with no sharing, as another program writing it would.
+        static FileStream Locked(string file) { return new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None); }
+
         [Fact]
         public void ExportSelectedHoleWritesEachMeasurementInAscendingOrder()
         {
@@ -35,6 +39,13 @@ namespace PortableTiltMeter.Tests
                 app.Get<TextBox>("txtSaveDataDir").Text = output;
                 app.Get<RadioButton>("rtnAscendingSort").Checked = true;
                 DeviceTabTests.Open(app, dev, "A001", "P001");
+                // a file another program holds fails alone, with a message; the others are still exported
+                using (Locked(dev["A001/P001/" + Names[1]]))
+                {
+                    var shown = Ui.Answering(f => "OK", () => app.Call("OnbtnExportFileClick", null, EventArgs.Empty));
+                    Assert.StartsWith("Error:", shown.Single());
+                }
+                Assert.Equal(Names.Where(n => n != Names[1]), Directory.GetFiles(Path.Combine(output, "A001", "P001")).Select(Path.GetFileName).OrderBy(n => n));
                 app.Call("OnbtnExportFileClick", null, EventArgs.Empty);
 
                 Assert.Equal(Names, Directory.GetFiles(Path.Combine(output, "A001", "P001")).Select(Path.GetFileName).OrderBy(n => n));
@@ -68,6 +79,12 @@ namespace PortableTiltMeter.Tests
                 app.Get<DateTimePicker>("dateTimePicker_EndDate").Value = new DateTime(2018, 3, 20);
                 app.Get<DateTimePicker>("dateTimePicker_EndTime").Value = new DateTime(2018, 3, 20, 0, 0, 0);
                 DeviceTabTests.Open(app, dev, "A001", "P001");
+                using (Locked(dev["A001/P001/" + Names[1]]))
+                {
+                    var shown = Ui.Answering(f => "OK", () => app.Call("OnbtnExportFileConditionClick", null, EventArgs.Empty));
+                    Assert.StartsWith("Error:", shown.Single());
+                }
+                Assert.Equal(new[] { Names[2] }, Directory.GetFiles(Path.Combine(output, "A001", "P001")).Select(Path.GetFileName));
                 app.Call("OnbtnExportFileConditionClick", null, EventArgs.Empty);
 
                 // the window is open at both ends: the file made exactly at its beginning stays out
@@ -105,6 +122,13 @@ namespace PortableTiltMeter.Tests
                 Ui.Answering(f => DeviceTabTests.Ok, () => app.Call("OnbtnDeleteFileClick", null, EventArgs.Empty));
                 Assert.Equal(new[] { Names[2], Names[3], "Config.zc" }.OrderBy(n => n),
                     Directory.GetFiles(dev["A001/P001"]).Select(Path.GetFileName).OrderBy(n => n));
+
+                // a hole folder chosen in the list loses its measurements and keeps its Config.zc
+                DeviceTabTests.Open(app, dev, "A001");
+                DeviceTabTests.SelectFiles(app, "P001");
+                Ui.Answering(f => DeviceTabTests.Ok, () => app.Call("OnbtnDeleteFileClick", null, EventArgs.Empty));
+                Assert.Equal(new[] { "Config.zc" }, Directory.GetFiles(dev["A001/P001"]).Select(Path.GetFileName));
+                Assert.True(File.Exists(dev["Licence.zc"]));
             }
         }
 
@@ -142,6 +166,12 @@ namespace PortableTiltMeter.Tests
                     app.Get<RadioButton>("rtnDescendingSort").Checked = true;
                     DeviceTabTests.Open(app, dev, "A001", "P001");
                     app.Call("OnbtnExportFileClick", null, EventArgs.Empty);
+                    // the save leaves no query open that keeps another program from writing the settings
+                    using (SQLiteConnection c = new SQLiteConnection("Data Source=Setting.db"))
+                    {
+                        c.Open();
+                        new SQLiteCommand("BEGIN EXCLUSIVE; COMMIT;", c) { CommandTimeout = 0 }.ExecuteNonQuery();
+                    }
                 }
                 using (App app = new App(dir))
                 {

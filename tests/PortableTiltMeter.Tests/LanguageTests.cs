@@ -64,6 +64,14 @@ namespace PortableTiltMeter.Tests
                 }
                 Assert.Equal("ITSF", System.Text.Encoding.ASCII.GetString(head));
             }
+
+            // help is found from any working directory; this host's Mono opens no .chm and says so with error 5
+            // (access denied), where a help path that names no file gives error 2
+            using (App app = new App())
+            {
+                try { app.Call("OnmenuShortCut_HelpClick", null, EventArgs.Empty); }
+                catch (System.ComponentModel.Win32Exception e) { Assert.NotEqual(2, e.NativeErrorCode); }
+            }
         }
     }
 }
