@@ -152,7 +152,7 @@ public partial class ReadDataItem {
 
         double dt = Threshold * 100.0;
         CMD[4] = (byte)((int)dt >> 8);
-        CMD[5] = (byte)((uint)((int)dt & 0xff));
+        CMD[5] = (byte)((int)dt & 0xff);
         CMD[6] = 6;
         CMD[7] = 130;
         byte[] temp = new byte[6];
@@ -317,34 +317,34 @@ public partial class ReadDataItem {
     }
 
     public static float ConvertInt32ToFloat(int IntValue, bool IsSignedData) {
-        int low_4 = (int)(IntValue & 0x0f);
+        int low_4 = IntValue & 0x0f;
         IntValue = IntValue >> 4;
-        int high_4 = (int)(IntValue & 0x0f);
+        int high_4 = IntValue & 0x0f;
         int four_4 = high_4 * 16 + low_4;
 
         float result = Convert.ToSingle(four_4) / 10000.0f;
 
         IntValue = IntValue >> 4;
-        int low_42 = (int)(IntValue & 0x0f);
+        int low_42 = IntValue & 0x0f;
         IntValue = IntValue >> 4;
-        int high_42 = (int)(IntValue & 0x0f);
+        int high_42 = IntValue & 0x0f;
         int four_42 = (high_42 * 16 + low_42);
         result = (float)(Convert.ToSingle(four_42) / 100.0 + result);
 
         IntValue = IntValue >> 4;
-        int low_43 = (int)(IntValue & 0x0f);
+        int low_43 = IntValue & 0x0f;
         IntValue = IntValue >> 4;
-        int high_43 = (int)(IntValue & 0x0f);
+        int high_43 = IntValue & 0x0f;
         int four_43 = (high_43 * 16 + low_43);
         result += Convert.ToSingle(four_43);
 
         if (IsSignedData) {
             IntValue = IntValue >> 4;
-            int low_44 = (int)(IntValue & 0x0f);
+            int low_44 = IntValue & 0x0f;
             int four_44 = (low_44 * 100);
             result += Convert.ToSingle(four_44);
 
-            int sign_45 = (int)((IntValue >> 4) & 0x0f);
+            int sign_45 = (IntValue >> 4) & 0x0f;
             if (sign_45 == 0) {
                 result = result;
             } else {
@@ -352,9 +352,9 @@ public partial class ReadDataItem {
             }
         } else {
             IntValue = IntValue >> 4;
-            int low_44 = (int)(IntValue & 0x0f);
+            int low_44 = IntValue & 0x0f;
             IntValue = IntValue >> 4;
-            int high_44 = (int)(IntValue & 0x0f);
+            int high_44 = IntValue & 0x0f;
             int four_44 = ((high_44 * 16 + low_44) * 100);
             result += Convert.ToSingle(four_44);
         }
@@ -363,41 +363,41 @@ public partial class ReadDataItem {
     }
 
     public static int ConvertInt16ToInt(int IntValue) {
-        int low_4 = (int)(IntValue & 0x0f);
+        int low_4 = IntValue & 0x0f;
         IntValue = IntValue >> 4;
-        int high_4 = (int)(IntValue & 0x0f);
+        int high_4 = IntValue & 0x0f;
         int four_4 = high_4 * 16 + low_4;
 
         IntValue = IntValue >> 4;
-        int low_42 = (int)(IntValue & 0x0F);
-        int high_42 = (int)((IntValue >> 4) & 0x0F);
+        int low_42 = IntValue & 0x0F;
+        int high_42 = (IntValue >> 4) & 0x0F;
         int result = ((high_42 * 16 + low_42) * 256 + (four_4));
         return result;
     }
 
     public static DateTime GetRTCTime(int IntValue1, int IntValue2, int IntValue3) {
         //该函数用于 装载 RTC 实时时间
-        int year_low = (int)(IntValue1 & 0x0f);
+        int year_low = IntValue1 & 0x0f;
         IntValue1 = IntValue1 >> 4;
-        int year_high = (int)(IntValue1 & 0x0f);
+        int year_high = IntValue1 & 0x0f;
         int year_four = year_high * 16 + year_low;
         IntValue1 = IntValue1 >> 4;
         int year_high2 = (IntValue1 >> 4) & 0x0f;
         int year_low2 = IntValue1 & 0x0f;
         int year_five = year_high2 * 16 + year_low2;
 
-        int month_low = (int)(IntValue2 & 0x0f);
+        int month_low = IntValue2 & 0x0f;
         IntValue2 = IntValue2 >> 4;
-        int month_high = (int)(IntValue2 & 0x0f);
+        int month_high = IntValue2 & 0x0f;
         int month_four = month_high * 16 + month_low;
         IntValue2 = IntValue2 >> 4;
         int month_high2 = (IntValue2 >> 4) & 0x0f;
         int month_low2 = IntValue2 & 0x0f;
         int month_five = month_high2 * 16 + month_low2;
 
-        int day_low = (int)(IntValue3 & 0x0f);
+        int day_low = IntValue3 & 0x0f;
         IntValue3 = IntValue3 >> 4;
-        int day_high = (int)(IntValue3 & 0x0f);
+        int day_high = IntValue3 & 0x0f;
         int day_four = day_high * 16 + day_low;
         IntValue3 = IntValue3 >> 4;
         int day_high2 = (IntValue3 >> 4) & 0x0f;

@@ -23,7 +23,7 @@ namespace PortableTiltMeter
             ToolStripMenuItem[] toolStripMenuItem = new ToolStripMenuItem[] { this.CMenuItemAddBaseLine, this.CMenuItemDeleteBaseLine, this.CMenuItemClearBaseLine };
             string[] text = new string[] { this.CMenuItemAddBaseLine.Text, this.CMenuItemDeleteBaseLine.Text, this.CMenuItemClearBaseLine.Text };
             int i = 0;
-            while (i < (int)toolStripMenuItem.Length)
+            while (i < toolStripMenuItem.Length)
             {
                 if (i != this.m_BaseLineButtonIndex)
                 {

@@ -75,7 +75,7 @@ namespace PortableTiltMeter
 						}
 						finally
 						{
-							((IDisposable)myMessageBox).Dispose();
+							myMessageBox.Dispose();
 						}
 					}
 					else if(lvwToExcel.GetErrorFlag() == 10)
@@ -146,7 +146,7 @@ namespace PortableTiltMeter
 						}
 						finally
 						{
-							((IDisposable)myMessageBox).Dispose();
+							myMessageBox.Dispose();
 						}
 					}
 					else if(lvwToExcelInTemplet.GetErrorFlag() == 10)
@@ -167,7 +167,7 @@ namespace PortableTiltMeter
 			finally
 			{
 				if (exportExcelDlg != null)
-					((IDisposable)exportExcelDlg).Dispose();
+					exportExcelDlg.Dispose();
 			}
 		}
 
@@ -591,7 +591,7 @@ namespace PortableTiltMeter
 			finally 
 			{
 				if (deviceInformationDlg != null)
-					((IDisposable)deviceInformationDlg).Dispose();
+					deviceInformationDlg.Dispose();
 			}
 			
 		}

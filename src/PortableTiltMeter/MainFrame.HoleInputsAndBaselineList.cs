@@ -832,7 +832,7 @@ namespace PortableTiltMeter
                                 continue;
                             }
 
-                            if ((double)tmpPTMDataItem.m_Start_Depth_Float != (double)m_StandardPTMDataItem.m_Start_Depth_Float)
+                            if (tmpPTMDataItem.m_Start_Depth_Float != m_StandardPTMDataItem.m_Start_Depth_Float)
                             {
                                 UpdateProcessTimerStart();
                                 MessageBox.Show("The Start Depth Does Not Match..."
@@ -844,7 +844,7 @@ namespace PortableTiltMeter
                                 continue;
                             }
 
-                            if ((double)tmpPTMDataItem.m_End_Depth_Float != (double)m_StandardPTMDataItem.m_End_Depth_Float)
+                            if (tmpPTMDataItem.m_End_Depth_Float != m_StandardPTMDataItem.m_End_Depth_Float)
                             {
                                 UpdateProcessTimerStart();
                                 MessageBox.Show("The End Depth Does Not Match..."
@@ -856,7 +856,7 @@ namespace PortableTiltMeter
                                 continue;
                             }
 
-                            if ((double)tmpPTMDataItem.m_Spacing_Float != (double)m_StandardPTMDataItem.m_Spacing_Float)
+                            if (tmpPTMDataItem.m_Spacing_Float != m_StandardPTMDataItem.m_Spacing_Float)
                             {
                                 UpdateProcessTimerStart();
                                 MessageBox.Show("The Measure Spacing Does Not Match..."

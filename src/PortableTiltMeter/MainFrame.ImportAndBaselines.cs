@@ -400,8 +400,8 @@ namespace PortableTiltMeter
                     this.axiPlotX_Y.get_Channel(this.axiPlotX_X.ChannelCount - 1).TitleText = ListPTMDataItemFileNameParam[i];
 
 
-                    proc.AddXYArrays(TempDataX, (object)TempDepth);
-                    procY.AddXYArrays(TempDataY, (object)TempDepth);
+                    proc.AddXYArrays(TempDataX, TempDepth);
+                    procY.AddXYArrays(TempDataY, TempDepth);
 
 
                     //以下是自动缩放部分数据判定

@@ -43,7 +43,7 @@ namespace PortableTiltMeter
                     {
                         DirectoryInfo Dir = new DirectoryInfo(ArrayPathParam[i]);
 
-                        if (!((FileAttributes)Dir.Attributes).ToString().Contains(FileAttributes.Hidden.ToString()) && !((FileAttributes)Dir.Attributes).ToString().Contains(FileAttributes.System.ToString()))
+                        if (!Dir.Attributes.ToString().Contains(FileAttributes.Hidden.ToString()) && !Dir.Attributes.ToString().Contains(FileAttributes.System.ToString()))
                         {
                             DeleteFiles(Directory.GetFileSystemEntries(ArrayPathParam[i]));
                         }
@@ -70,7 +70,7 @@ namespace PortableTiltMeter
                     {
                         FileInfo file = new FileInfo(ArrayPathParam[i]);
 
-                        if (!((FileAttributes)file.Attributes).ToString().Contains(FileAttributes.Hidden.ToString()) && !((FileAttributes)file.Attributes).ToString().Contains(FileAttributes.System.ToString()))
+                        if (!file.Attributes.ToString().Contains(FileAttributes.Hidden.ToString()) && !file.Attributes.ToString().Contains(FileAttributes.System.ToString()))
                         {
                             File.Delete(file.FullName);
                             toolStripProgressBar1.Maximum += 1;
@@ -81,7 +81,7 @@ namespace PortableTiltMeter
                     {
                         DirectoryInfo Dir = new DirectoryInfo(ArrayPathParam[i]);
 
-                        if (!((FileAttributes)Dir.Attributes).ToString().Contains(FileAttributes.Hidden.ToString()) && !((FileAttributes)Dir.Attributes).ToString().Contains(FileAttributes.System.ToString()))
+                        if (!Dir.Attributes.ToString().Contains(FileAttributes.Hidden.ToString()) && !Dir.Attributes.ToString().Contains(FileAttributes.System.ToString()))
                         {
                             Directory.Delete(ArrayPathParam[i], true);
 
@@ -279,7 +279,7 @@ namespace PortableTiltMeter
                 {
                     DirectoryInfo Dir = new DirectoryInfo(ArrayPathParam[i]);
 
-                    if (!((FileAttributes)Dir.Attributes).ToString().Contains(FileAttributes.Hidden.ToString()) && !((FileAttributes)Dir.Attributes).ToString().Contains(FileAttributes.System.ToString()))
+                    if (!Dir.Attributes.ToString().Contains(FileAttributes.Hidden.ToString()) && !Dir.Attributes.ToString().Contains(FileAttributes.System.ToString()))
                     {
                         string[] FilesFullPath = Directory.GetFileSystemEntries(ArrayPathParam[i]);
                         ExportFilesByDate(FilesFullPath);

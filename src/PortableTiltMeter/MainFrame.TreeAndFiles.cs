@@ -71,8 +71,8 @@ namespace PortableTiltMeter {
                 RootTreeNode.Name = DriveName;
                 RootTreeNode.Tag = RootTreeNode.Name;
                 //此处通过盘类型给树节点定义不同的图片
-                switch ((int)(ChooseDe.DriveType)) {
-                    case (int) System.IO.DriveType.Removable :
+                switch (ChooseDe.DriveType) {
+                    case System.IO.DriveType.Removable :
                         // 移动磁盘
                         RootTreeNode.ImageIndex = 7;
                         RootTreeNode.SelectedImageIndex = 14;
@@ -84,7 +84,7 @@ namespace PortableTiltMeter {
                         m_ListDriverFullName.Add(RootTreeNode.Text);
 
                         break;
-                    case (int) System.IO.DriveType.Fixed :
+                    case System.IO.DriveType.Fixed :
                         // 固定硬盘
                         RootTreeNode.ImageIndex = 3;
                         RootTreeNode.SelectedImageIndex = 10;
@@ -104,7 +104,7 @@ namespace PortableTiltMeter {
                         m_ListDriverFullName.Add(RootTreeNode.Text);
 
                         break;
-                    case  (int) System.IO.DriveType.Network:
+                    case  System.IO.DriveType.Network:
                         RootTreeNode.ImageIndex = 6;
                         RootTreeNode.SelectedImageIndex = 13;
                         directoryTree.Nodes[0].Nodes.Add(RootTreeNode);
@@ -113,7 +113,7 @@ namespace PortableTiltMeter {
                         m_ListDriverPathName.Add(DriveName);
                         m_ListDriverFullName.Add(RootTreeNode.Text);
                         break;
-                    case  (int) System.IO.DriveType.CDRom :
+                    case  System.IO.DriveType.CDRom :
                         RootTreeNode.ImageIndex = 5;
                         RootTreeNode.SelectedImageIndex = 12;
                         directoryTree.Nodes[0].Nodes.Add(RootTreeNode);

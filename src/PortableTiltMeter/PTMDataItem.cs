@@ -279,7 +279,7 @@ namespace PortableTiltMeter
                 float te = Convert.ToSingle(m_List_PTMMeasureData[i].m_Measured_Temperature_Positive);
                 PTMMeasureDataXY temp_OriginalValue = new PTMMeasureDataXY();
                 temp_OriginalValue.m_CoordinateCount = m_CoordinateCount;
-                temp_OriginalValue.m_Measured_HoleDepth = (float)depth;
+                temp_OriginalValue.m_Measured_HoleDepth = depth;
                 temp_OriginalValue.m_Measured_Temperature = te;
 
                 double jieguo;
@@ -304,7 +304,7 @@ namespace PortableTiltMeter
 
                 PTMMeasureDataXY temp_CheckValue = new PTMMeasureDataXY();
                 temp_CheckValue.m_CoordinateCount = m_CoordinateCount;
-                temp_CheckValue.m_Measured_HoleDepth = (float)depth;
+                temp_CheckValue.m_Measured_HoleDepth = depth;
                 temp_CheckValue.m_Measured_Temperature = te;
                 temp_CheckValue.m_Measured_Data_X = (float)((double)x_n + (double)x_p);
                 temp_CheckValue.m_Measured_Data_Y = (float)((double)y_n + (double)y_p);
@@ -313,7 +313,7 @@ namespace PortableTiltMeter
 
                 PTMMeasureDataXY temp_Offset = new PTMMeasureDataXY();
                 temp_Offset.m_CoordinateCount = m_CoordinateCount;
-                temp_Offset.m_Measured_HoleDepth = (float)depth;
+                temp_Offset.m_Measured_HoleDepth = depth;
                 temp_Offset.m_Measured_Temperature = te;
                 if (m_List_PTMMeasureData[i].m_MeasureTime == 2)
                 {
