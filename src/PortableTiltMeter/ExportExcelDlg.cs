@@ -136,10 +136,9 @@ namespace PortableTiltMeter
         /// </summary>
         private void OnDisposing()
         {
-            Container components = this.components;
-            if (components != null)
+            if (this.components != null)
             {
-                components.Dispose();
+                this.components.Dispose();
             }
         }
 

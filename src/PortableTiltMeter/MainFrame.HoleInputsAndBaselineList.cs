@@ -174,8 +174,7 @@ namespace PortableTiltMeter
             // Check if the full path is empty
             if (tmpFullPath == "")
             {
-                String[] tmpEmptyStringArray = new String[0];
-                return tmpEmptyStringArray;  // Here just return
+                return new String[0];
             }
 
             String[] tmpFileFullPath;
@@ -185,8 +184,7 @@ namespace PortableTiltMeter
             {
                 if (filesList.SelectedItems.Count < 0)
                 {
-                    String[] tmpEmptyStringArray = new String[0];
-                    return tmpEmptyStringArray;  // Here just return
+                    return new String[0];
                 }
 
                 // Initialize the temporary string array to store the file full path
@@ -628,9 +626,7 @@ namespace PortableTiltMeter
                 }
             }
 
-            int tmpCBBStandardListSelectedIndex;
-            tmpCBBStandardListSelectedIndex = (tmpIndex >= 0 && tmpIndex < StandardLines.Count) ? tmpIndex : 0;
-            cbBStandardList.SelectedIndex = tmpCBBStandardListSelectedIndex;
+            cbBStandardList.SelectedIndex = (tmpIndex >= 0 && tmpIndex < StandardLines.Count) ? tmpIndex : 0;
 
 
             if (cbBStandardList.SelectedIndex == 0)  // the null standard lines is default
@@ -706,11 +702,9 @@ namespace PortableTiltMeter
                 }
                 else   // if the standard lines is something else
                 {
-                    PTMDataItem tmpPTMDataItem;
-                    tmpPTMDataItem = LoadFileToPTMDataItem(m_CurrentStandardDir + "\\" +  cbBStandardList.SelectedItem.ToString());
-                    m_StandardPTMDataItem = tmpPTMDataItem;
+                    m_StandardPTMDataItem = LoadFileToPTMDataItem(m_CurrentStandardDir + "\\" +  cbBStandardList.SelectedItem.ToString());
 
-                    label_StartDepth_Standard.Text = tmpPTMDataItem.m_Start_Depth_String;
+                    label_StartDepth_Standard.Text = m_StandardPTMDataItem.m_Start_Depth_String;
                     label_EndDepth_Standard.Text = m_StandardPTMDataItem.m_End_Depth_String;
                     label_MeasureSpacing_Standard.Text = m_StandardPTMDataItem.m_Spacing_String;
                     label_FileName_Standard.Text = m_StandardPTMDataItem.m_DateTime.ToString("yyyy-MM-dd HH:mm");

@@ -312,12 +312,10 @@ namespace PortableTiltMeter
                             m_ListPTMDataItem_Selected[i] = TempItem_2;
                             m_ListPTMDataItem_Selected[j] = TempItem_1;
                             string TempStr_1 = m_ListPTMDataItemFileName_Selected[i];
-                            string TempStr_2 = m_ListPTMDataItemFileName_Selected[j];
-                            m_ListPTMDataItemFileName_Selected[i] = TempStr_2;
+                            m_ListPTMDataItemFileName_Selected[i] = m_ListPTMDataItemFileName_Selected[j];
                             m_ListPTMDataItemFileName_Selected[j] = TempStr_1;
                             bool TempBool_1 = m_ListPTMDataItemVisibled_Selected[i];
-                            bool TempBool_2 = m_ListPTMDataItemVisibled_Selected[j];
-                            m_ListPTMDataItemVisibled_Selected[i] = TempBool_2;
+                            m_ListPTMDataItemVisibled_Selected[i] = m_ListPTMDataItemVisibled_Selected[j];
                             m_ListPTMDataItemVisibled_Selected[j] = TempBool_1;
                         }
                     }

@@ -167,8 +167,7 @@ namespace PortableTiltMeter
                 {
                     while (DataSR.Peek() >= 0)
                     {
-                        string temp_string = DataSR.ReadLine();
-                        temp_List_string.Add(temp_string);
+                        temp_List_string.Add(DataSR.ReadLine());
                     }
                 }
 
@@ -281,8 +280,7 @@ namespace PortableTiltMeter
 
                     if (!Dir.Attributes.ToString().Contains(FileAttributes.Hidden.ToString()) && !Dir.Attributes.ToString().Contains(FileAttributes.System.ToString()))
                     {
-                        string[] FilesFullPath = Directory.GetFileSystemEntries(ArrayPathParam[i]);
-                        ExportFilesByDate(FilesFullPath);
+                        ExportFilesByDate(Directory.GetFileSystemEntries(ArrayPathParam[i]));
                     }
                 }
             }

@@ -319,13 +319,11 @@ namespace PortableTiltMeter {
                 PTMConfigItem ptmConfigItem;
                 string strFilePath;
 
-                int SelectedItemIndex = e.ItemIndex;
-                m_FileLvwSelectIndex = SelectedItemIndex;
-                if (filesList.Items[SelectedItemIndex].SubItems[1].Text.EndsWith(".zc") == false) {
+                m_FileLvwSelectIndex = e.ItemIndex;
+                if (filesList.Items[m_FileLvwSelectIndex].SubItems[1].Text.EndsWith(".zc") == false) {
                     ShowCurrentProAndHoleNumber(filesList.Items[m_FileLvwSelectIndex].SubItems[1].Text); // 显示选择的文件夹信息
                 } else {
-                    string tempNodeFullPath = TranslateNodeTextToFilePath("NullPtrParam");
-                    strFilePath = GetFileRealFullPath(tempNodeFullPath) + "\\" + filesList.Items[m_FileLvwSelectIndex].SubItems[1].Text;
+                    strFilePath = GetFileRealFullPath(TranslateNodeTextToFilePath("NullPtrParam")) + "\\" + filesList.Items[m_FileLvwSelectIndex].SubItems[1].Text;
                     strFilePath = strFilePath.Replace("\\\\", "\\");
                     if (filesList.Items[m_FileLvwSelectIndex].SubItems[1].Text == "Config.zc") {
                         ptmConfigItem = LoadFileToPTMConfigItem(strFilePath);
@@ -659,8 +657,7 @@ namespace PortableTiltMeter {
                 StreamReader myStreamReader = new StreamReader(FileParam.FullName);
                 try {
                     while (myStreamReader.Peek() >= 0) {
-                        string tempStr = myStreamReader.ReadLine();
-                        ptmDataStringList.Add(tempStr);
+                        ptmDataStringList.Add(myStreamReader.ReadLine());
                     }
                 } finally {
                     if (myStreamReader != null){
@@ -743,8 +740,7 @@ namespace PortableTiltMeter {
                         && tempDirectoryInfo.Attributes.ToString()
                         .Contains(FileAttributes.System.ToString()) == false
                         ) {
-                            string[] arrPathParma = Directory.GetFileSystemEntries(ArrayPathParam[i]);
-                            ExportFiles(arrPathParma);
+                            ExportFiles(Directory.GetFileSystemEntries(ArrayPathParam[i]));
                     }
                 }
             }

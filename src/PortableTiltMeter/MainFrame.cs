@@ -598,11 +598,9 @@ namespace PortableTiltMeter
 
 
             //用于存储历史保存的基准数据的目录
-            string CurrentStandardDir = Directory.GetCurrentDirectory() + @"\StandardData";
+            m_CurrentStandardDir = Directory.GetCurrentDirectory() + @"\StandardData";
 
-            m_CurrentStandardDir = CurrentStandardDir;
-
-            if (!Directory.Exists(CurrentStandardDir))
+            if (!Directory.Exists(m_CurrentStandardDir))
             {
                 Directory.CreateDirectory(m_CurrentStandardDir);   //创建目录
             }
@@ -680,11 +678,9 @@ namespace PortableTiltMeter
             this.dateTimePicker_EndDate.Format = DateTimePickerFormat.Custom;
             this.dateTimePicker_EndDate.CustomFormat = "dd,MM,yyyy";
 
-            DateTime t_BeginTime = DateTime.Parse("0:00:00");
-            this.dateTimePicker_BeginTime.Value = t_BeginTime;
+            this.dateTimePicker_BeginTime.Value = DateTime.Parse("0:00:00");
 
-            DateTime t_EndTime = DateTime.Now;
-            this.dateTimePicker_EndTime.Value = t_EndTime;
+            this.dateTimePicker_EndTime.Value = DateTime.Now;
 
             //对批量选择数据按键状态的初始化
             CMenuItemBaseLineBtn_SetCheckedState(0);
@@ -715,9 +711,7 @@ namespace PortableTiltMeter
 
 
             //PTM采集器是否选中
-            bool isPTMDeviceSelExp = IsPTMDeviceSelected();
-
-            if (isPTMDeviceSelExp)
+            if (IsPTMDeviceSelected())
             {
                 m_IsPTMDeviceSelected = true;
                 SetProjectInforEditEnabled(true);
