@@ -27,7 +27,7 @@ public partial class LvwToExcel
         for (int k = 0; k < Checked.Length; k++)
         {
             // displacements only against a baseline
-            if (Checked[k] == 1 && (k < 4 || m_StandardLineSelectedIndex > 0))
+            if (Checked[k] == 1 && (k < (int)ShowDataType.DISPLACEMENT || m_StandardLineSelectedIndex > 0))
             {
                 Kinds.Add(k);
             }
@@ -73,7 +73,7 @@ public partial class LvwToExcel
         List<PTMMeasureDataXY>[] Lists = { null, Item.m_List_CheckValue, Item.m_List_Offset, Item.m_List_OffsetAll,
                                            Item.m_List_Displacement, Item.m_List_DisplacementAll };
         // deviations are (positive - negative) / (2 * coefficient); the lists hold them for 50
-        double Scale = (Kind >= 2) ? 50.0 / Coefficient : 1.0;
+        double Scale = (Kind >= (int)ShowDataType.OFFSET) ? 50.0 / Coefficient : 1.0;
 
         for (int Axis = 0; Axis < 2; Axis++)
         {
@@ -82,7 +82,7 @@ public partial class LvwToExcel
                 continue;
             }
             string AxisName = (Axis == 0) ? " X" : " Y";
-            if (Kind == 0)
+            if (Kind == (int)ShowDataType.ORIGINAL_VALUE)
             {
                 for (int Sign = 0; Sign < 2; Sign++)
                 {

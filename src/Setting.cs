@@ -102,14 +102,14 @@ public class Setting : IDisposable
         m_TotalNodeCount = 255;
         m_CacheDataCount = 60;
         m_PlotXDataCount = 20;
-        m_LanguageIndex = 0;
+        m_LanguageIndex = (int)LanguageType.SimpleChinese;
 
 	    m_TestModeEnabled = 0;
 	    m_ReadIntervalTestMode = 5000;
 		m_StartReadTime = "10:29:10";
 		m_SaveDataDir = "D:\\MeasureData\\Data";
 		m_SaveImageDir = "D:\\MeasureData\\Image";
-        m_DataSortingTypeForExport = 0;
+        m_DataSortingTypeForExport = (int)DataSortingTypeForExport.DataSortingType_Ascending;
 	}
 
     /// <summary>

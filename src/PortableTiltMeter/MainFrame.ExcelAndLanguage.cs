@@ -176,27 +176,27 @@ namespace PortableTiltMeter
 			switch(cbBSelectedIndex)
 			{
 				// Original Value
-				case 0:
+				case (int)ShowDataType.ORIGINAL_VALUE:
 					tls_DataTypeExplain.Text = m_SystemLanguage.m_MainFrameLanguage.m_ReadValue_Explain;
 					break;
 				// Check Value
-				case 1:
+				case (int)ShowDataType.CHECK_VALUE:
 					tls_DataTypeExplain.Text = m_SystemLanguage.m_MainFrameLanguage.m_CheckValue_Explain;
 					break;
 				// Offset
-				case 2:
+				case (int)ShowDataType.OFFSET:
 					tls_DataTypeExplain.Text = m_SystemLanguage.m_MainFrameLanguage.m_OffsetValue_Explain;
 					break;
 				// Offset All
-				case 3:
+				case (int)ShowDataType.OFFSET_ALL:
 					tls_DataTypeExplain.Text = m_SystemLanguage.m_MainFrameLanguage.m_OffsetAllValue_Explain;
 					break;
 				// Displacement
-				case 4:
+				case (int)ShowDataType.DISPLACEMENT:
 					tls_DataTypeExplain.Text = m_SystemLanguage.m_MainFrameLanguage.m_DisplacementValue_Explain;
 					break;
 				// Displacement All
-				case 5:
+				case (int)ShowDataType.DISPLACEMENT_ALL:
 					tls_DataTypeExplain.Text = m_SystemLanguage.m_MainFrameLanguage.m_DisplacementAllValue_Explain;
 					break;
 			}
@@ -506,7 +506,7 @@ namespace PortableTiltMeter
 			m_LanguageType = LanguageType.SimpleChinese;
 			m_SystemLanguage.SetLanguageType(LanguageType.SimpleChinese);
 			// Save to Setting
-			m_Setting.SetLanguageIndex(0);
+			m_Setting.SetLanguageIndex((int)LanguageType.SimpleChinese);
 			m_Setting.SaveToDb();
 			// Change All Language
 			SetupLanguage();
@@ -536,7 +536,7 @@ namespace PortableTiltMeter
 			m_LanguageType = LanguageType.English;
 			m_SystemLanguage.SetLanguageType(LanguageType.English);
 			// Save to Setting
-			m_Setting.SetLanguageIndex(1);
+			m_Setting.SetLanguageIndex((int)LanguageType.English);
 			m_Setting.SaveToDb();
 			// Change All Language
 			SetupLanguage();

@@ -637,7 +637,7 @@ namespace PortableTiltMeter
                 cbBShowDataType.Items.Add(m_SystemLanguage.m_MainFrameLanguage.m_cbBShowDataType_Item_Offset);           // ShowDataType.OFFSET
                 cbBShowDataType.Items.Add(m_SystemLanguage.m_MainFrameLanguage.m_cbBShowDataType_Item_OffsetAll);        // ShowDataType.OFFSET_ALL
 
-                cbBShowDataType.SelectedIndex = 0; //ShowDataType.ORIGINAL_VALUE;
+                cbBShowDataType.SelectedIndex = (int)ShowDataType.ORIGINAL_VALUE;
                 label_FileName_Standard.Text = "Null";
                 ShowDateTypeExplain(cbBShowDataType.SelectedIndex); 
 
@@ -696,7 +696,7 @@ namespace PortableTiltMeter
                     cbBShowDataType.Items.Add(m_SystemLanguage.m_MainFrameLanguage.m_cbBShowDataType_Item_CheckValue);      // ShowDataType.CHECK_VALUE
                     cbBShowDataType.Items.Add(m_SystemLanguage.m_MainFrameLanguage.m_cbBShowDataType_Item_Offset);          // ShowDataType.OFFSET
                     cbBShowDataType.Items.Add(m_SystemLanguage.m_MainFrameLanguage.m_cbBShowDataType_Item_OffsetAll);       // ShowDataType.OFFSET_ALL
-                    cbBShowDataType.SelectedIndex = 0; // ShowDataType.ORIGINAL_VALUE;
+                    cbBShowDataType.SelectedIndex = (int)ShowDataType.ORIGINAL_VALUE;
                     ShowDateTypeExplain(cbBShowDataType.SelectedIndex); 
 
                 }

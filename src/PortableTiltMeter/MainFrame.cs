@@ -640,11 +640,11 @@ namespace PortableTiltMeter
             tlp_ZoomIplox_Y.Enabled = false;
 
             //数据处理参数初始化
-            cbBShowDataType.SelectedIndex = 0;      //初始化选中相对位移显示
+            cbBShowDataType.SelectedIndex = (int)ShowDataType.ORIGINAL_VALUE;      //初始化选中相对位移显示
             cbBCalculationOrder.SelectedIndex = 0;  //初始化选中的合成方法是RSS，均方合成方法
 
             //下拉菜单选择的处理参数的索引
-            m_ShowDataType_SelectIndex = 0;         //位移数据处理类型初始化为含相对位移
+            m_ShowDataType_SelectIndex = (int)ShowDataType.ORIGINAL_VALUE;         //位移数据处理类型初始化为含相对位移
             m_CalculationOrder_SelectIndex = 0;     //合成计算方法初始化为均方合成，调用平均值计算函数
 
 
