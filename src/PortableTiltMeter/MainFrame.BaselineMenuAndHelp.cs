@@ -20,19 +20,19 @@ namespace PortableTiltMeter
         private void CMenuItemBaseLineBtn_SetCheckedState(int BaseLineButtonIndex)
         {
             this.m_BaseLineButtonIndex = BaseLineButtonIndex;
-            ToolStripMenuItem[] toolStripMenuItem = new ToolStripMenuItem[] { this.CMenuItemAddBaseLine, this.CMenuItemDeleteBaseLine, this.CMenuItemClearBaseLine };
-            string[] text = new string[] { this.CMenuItemAddBaseLine.Text, this.CMenuItemDeleteBaseLine.Text, this.CMenuItemClearBaseLine.Text };
+            ToolStripMenuItem[] MenuItems = new ToolStripMenuItem[] { this.CMenuItemAddBaseLine, this.CMenuItemDeleteBaseLine, this.CMenuItemClearBaseLine };
+            string[] Captions = new string[] { this.CMenuItemAddBaseLine.Text, this.CMenuItemDeleteBaseLine.Text, this.CMenuItemClearBaseLine.Text };
             int i = 0;
-            while (i < toolStripMenuItem.Length)
+            while (i < MenuItems.Length)
             {
                 if (i != this.m_BaseLineButtonIndex)
                 {
-                    toolStripMenuItem[i].Checked = false;
+                    MenuItems[i].Checked = false;
                 }
                 else
                 {
-                    toolStripMenuItem[i].Checked = true;
-                    this.btnSetStandardLine.Text = text[i];
+                    MenuItems[i].Checked = true;
+                    this.btnSetStandardLine.Text = Captions[i];
                 }
                 i++;
             }
@@ -40,16 +40,14 @@ namespace PortableTiltMeter
 
         private void OnmenuShortCut_HelpClick(object sender, EventArgs e)
         {
-            string str;
-            string str1 = AppDomain.CurrentDomain.BaseDirectory;
-            str = "PortableTiltMeter Help - CN.chm";
+            string HelpFileName = "PortableTiltMeter Help - CN.chm";
             if (this.m_LanguageType == LanguageType.English)
             {
-                str = "PortableTiltMeter Help - EN.chm";
+                HelpFileName = "PortableTiltMeter Help - EN.chm";
             }
             ProcessStartInfo processStartInfo = new ProcessStartInfo();
             processStartInfo.WindowStyle = ProcessWindowStyle.Maximized;
-            processStartInfo.FileName = Path.Combine(str1 ?? "", str);
+            processStartInfo.FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, HelpFileName);
             Process.Start(processStartInfo);
         }
     }

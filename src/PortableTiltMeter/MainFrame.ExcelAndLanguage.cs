@@ -171,7 +171,7 @@ namespace PortableTiltMeter
 			}
 		}
 
-		private void ShowDateTypeExplain(int cbBSelectedIndex)
+		private void ShowDataTypeExplain(int cbBSelectedIndex)
 		{
 			switch(cbBSelectedIndex)
 			{
@@ -296,7 +296,7 @@ namespace PortableTiltMeter
 				cbBShowDataType.Items.Add(m_SystemLanguage.m_MainFrameLanguage.m_cbBShowDataType_Item_OffsetAll);
 				cbBShowDataType.SelectedIndex = m_ShowDataType_SelectIndex;
 				
-				ShowDateTypeExplain(cbBShowDataType.SelectedIndex);
+				ShowDataTypeExplain(cbBShowDataType.SelectedIndex);
 			}
 			else
 			{
@@ -309,7 +309,7 @@ namespace PortableTiltMeter
 				cbBShowDataType.Items.Add(m_SystemLanguage.m_MainFrameLanguage.m_cbBShowDataType_Item_DisplacementAll);
 				cbBShowDataType.SelectedIndex = m_ShowDataType_SelectIndex;
 
-				ShowDateTypeExplain(cbBShowDataType.SelectedIndex);
+				ShowDataTypeExplain(cbBShowDataType.SelectedIndex);
 			}
 
 			cbBCalculationOrder.Items.Clear();

@@ -22,13 +22,13 @@ namespace PortableTiltMeter
 
         private void ModifyHoleConfigurationFile(string ProjectFullPathParam)
         {
-            String XMLFilePathAndName = ProjectFullPathParam + "\\" + "Config.zc";
+            String ConfigFilePathAndName = ProjectFullPathParam + "\\" + "Config.zc";
 
             try
             {
-                if (File.Exists(XMLFilePathAndName))
+                if (File.Exists(ConfigFilePathAndName))
                 {
-                    FileInfo fileInfo = new FileInfo(XMLFilePathAndName);
+                    FileInfo fileInfo = new FileInfo(ConfigFilePathAndName);
                     if (fileInfo.Name == "Config.zc")
                     {
                         File.Delete(fileInfo.FullName);
@@ -47,13 +47,13 @@ namespace PortableTiltMeter
         // Show the current project number and hole number
         private void ShowCurrentProAndHoleNumber()
         {
-            int tmpControlShowType = 0;
+            int tmpDirectoryType = 0;
             int tmpTreeViewParentNumber = 0, tmpTreeViewCurrentNodeNumber = 0;
 
             String tmpProjectRealShowString;
-            tmpProjectRealShowString = ConvertPathToProOrHoleNumber(m_SelectedTreeNode.Text, ref tmpControlShowType,
+            tmpProjectRealShowString = ConvertPathToProOrHoleNumber(m_SelectedTreeNode.Text, ref tmpDirectoryType,
                                                 ref tmpTreeViewCurrentNodeNumber);
-            if (tmpControlShowType == 1)
+            if (tmpDirectoryType == 1)
             {
                 txtProjectNumber_Current.Text = tmpProjectRealShowString;
                 txtHoleNumber_Current.Text = "";
@@ -63,10 +63,10 @@ namespace PortableTiltMeter
                 txtHoleNumber_Current.Text = tmpProjectRealShowString;
                 if (m_SelectedTreeNode.Parent != null)
                 {
-                    tmpControlShowType = 0;
+                    tmpDirectoryType = 0;
                     tmpProjectRealShowString = ConvertPathToProOrHoleNumber(m_SelectedTreeNode.Parent.Text,
-                            ref tmpControlShowType, ref tmpTreeViewParentNumber);
-                    if (tmpControlShowType == 1)
+                            ref tmpDirectoryType, ref tmpTreeViewParentNumber);
+                    if (tmpDirectoryType == 1)
                     {
                         txtProjectNumber_Current.Text = tmpProjectRealShowString;
                     }
@@ -86,12 +86,12 @@ namespace PortableTiltMeter
         private void ShowCurrentProAndHoleNumber(String FileName)
         {
 
-            int tmpControlShowType = 0;
+            int tmpDirectoryType = 0;
             int tmpTreeViewParentNumber = 0, tmpTreeViewCurrentNodeNumber = 0;
 
             String tmpProjectRealShowString;
-            tmpProjectRealShowString = ConvertPathToProOrHoleNumber(FileName, ref tmpControlShowType, ref tmpTreeViewCurrentNodeNumber);
-            if (tmpControlShowType == 1)
+            tmpProjectRealShowString = ConvertPathToProOrHoleNumber(FileName, ref tmpDirectoryType, ref tmpTreeViewCurrentNodeNumber);
+            if (tmpDirectoryType == 1)
             {
                 txtProjectNumber_Current.Text = tmpProjectRealShowString;
                 txtHoleNumber_Current.Text = "";
@@ -102,10 +102,10 @@ namespace PortableTiltMeter
                 TreeNode tmpTreeNode = m_SelectedTreeNode;
                 if (tmpTreeNode != null)
                 {
-                    tmpControlShowType = 0;
+                    tmpDirectoryType = 0;
                     tmpProjectRealShowString = ConvertPathToProOrHoleNumber(tmpTreeNode.Text,
-                            ref tmpControlShowType, ref tmpTreeViewParentNumber);
-                    if (tmpControlShowType == 1)
+                            ref tmpDirectoryType, ref tmpTreeViewParentNumber);
+                    if (tmpDirectoryType == 1)
                     {
                         txtProjectNumber_Current.Text = tmpProjectRealShowString;
                     }
@@ -351,13 +351,13 @@ namespace PortableTiltMeter
         private void OntxtProjectNumber_Start_Validating(object sender, CancelEventArgs e)
         {
             int tmpInt = -1;
-            int tmpControlShowType = 0;
+            int tmpDirectoryType = 0;
             using (MyMessageBox tmpMsgBox = new MyMessageBox())
             {
-                ConvertPathToProOrHoleNumber(txtProjectNumber_Start.Text, ref tmpControlShowType, ref tmpInt);
+                ConvertPathToProOrHoleNumber(txtProjectNumber_Start.Text, ref tmpDirectoryType, ref tmpInt);
 
                 // Check if the project number is in the range from o to 999
-                if (tmpControlShowType == 1 && tmpInt >= 0 && tmpInt <= 999)
+                if (tmpDirectoryType == 1 && tmpInt >= 0 && tmpInt <= 999)
                 {
 
                 }
@@ -379,12 +379,12 @@ namespace PortableTiltMeter
         private void OntxtHoleNumber_Start_Validating(object sender, CancelEventArgs e)
         {
             int tmpInt = -1;
-            int tmpControlShowType = 0;
+            int tmpDirectoryType = 0;
             using (MyMessageBox tmpMsgBox = new MyMessageBox())
             {
-                ConvertPathToProOrHoleNumber(txtHoleNumber_Start.Text, ref tmpControlShowType, ref tmpInt);
+                ConvertPathToProOrHoleNumber(txtHoleNumber_Start.Text, ref tmpDirectoryType, ref tmpInt);
                 // Check if the hole number is in the range from o to 999;
-                if (tmpControlShowType == 2 && tmpInt >= 0 && tmpInt <= 999)
+                if (tmpDirectoryType == 2 && tmpInt >= 0 && tmpInt <= 999)
                 {
 
                 }
@@ -639,7 +639,7 @@ namespace PortableTiltMeter
 
                 cbBShowDataType.SelectedIndex = (int)ShowDataType.ORIGINAL_VALUE;
                 label_FileName_Standard.Text = "Null";
-                ShowDateTypeExplain(cbBShowDataType.SelectedIndex); 
+                ShowDataTypeExplain(cbBShowDataType.SelectedIndex); 
 
                 label_CalculationOrder.Visible = false;
                 cbBCalculationOrder.Visible = false;
@@ -655,7 +655,7 @@ namespace PortableTiltMeter
                 cbBShowDataType.Items.Add(m_SystemLanguage.m_MainFrameLanguage.m_cbBShowDataType_Item_DisplacementAll);  // ShowDataType.DISPLACEMENT_ALL
 
                 cbBShowDataType.SelectedIndex = (int)ShowDataType.DISPLACEMENT_ALL;
-                ShowDateTypeExplain(cbBShowDataType.SelectedIndex);               
+                ShowDataTypeExplain(cbBShowDataType.SelectedIndex);               
             }
 
         }
@@ -697,7 +697,7 @@ namespace PortableTiltMeter
                     cbBShowDataType.Items.Add(m_SystemLanguage.m_MainFrameLanguage.m_cbBShowDataType_Item_Offset);          // ShowDataType.OFFSET
                     cbBShowDataType.Items.Add(m_SystemLanguage.m_MainFrameLanguage.m_cbBShowDataType_Item_OffsetAll);       // ShowDataType.OFFSET_ALL
                     cbBShowDataType.SelectedIndex = (int)ShowDataType.ORIGINAL_VALUE;
-                    ShowDateTypeExplain(cbBShowDataType.SelectedIndex); 
+                    ShowDataTypeExplain(cbBShowDataType.SelectedIndex); 
 
                 }
                 else   // if the standard lines is something else
@@ -718,7 +718,7 @@ namespace PortableTiltMeter
                     cbBShowDataType.Items.Add(m_SystemLanguage.m_MainFrameLanguage.m_cbBShowDataType_Item_DisplacementAll); // ShowDataType.DISPLACEMENT_ALL
 
                     cbBShowDataType.SelectedIndex = (int)ShowDataType.DISPLACEMENT_ALL;
-                    ShowDateTypeExplain(cbBShowDataType.SelectedIndex);
+                    ShowDataTypeExplain(cbBShowDataType.SelectedIndex);
 
                 }
 

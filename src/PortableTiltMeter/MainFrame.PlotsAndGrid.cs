@@ -319,16 +319,16 @@ public partial class MainFrame : Form {
         if (m_ListPTMDataItem_Selected.Count < 1) {
             return;
         }
-        Array array = Array.CreateInstance(typeof(float), m_ListPTMDataItem_Selected[0].m_Readings, dataGridView1.Columns.Count);
+        Array GridValues = Array.CreateInstance(typeof(float), m_ListPTMDataItem_Selected[0].m_Readings, dataGridView1.Columns.Count);
 
         for (int i = 0; i < m_ListPTMDataItem_Selected.Count; i++) {
             for (int j = 0; j < m_ListPTMDataItem_Selected[i].m_List_PTMMeasureData.Count; j++) {
                 if (i == 0) {
-                    array.SetValue(m_ListPTMDataItem_Selected[0].m_List_PTMMeasureData[j].m_Measured_HoleDepth, j, 0);
+                    GridValues.SetValue(m_ListPTMDataItem_Selected[0].m_List_PTMMeasureData[j].m_Measured_HoleDepth, j, 0);
                 }
 
-                array.SetValue(m_ListPTMDataItem_Selected[i].m_List_PTMMeasureData[j].m_Measured_DataX_Positive, j, (i * 2 + 1));
-                array.SetValue(m_ListPTMDataItem_Selected[i].m_List_PTMMeasureData[j].m_Measured_DataY_Positive, j, (i * 2 + 2));
+                GridValues.SetValue(m_ListPTMDataItem_Selected[i].m_List_PTMMeasureData[j].m_Measured_DataX_Positive, j, (i * 2 + 1));
+                GridValues.SetValue(m_ListPTMDataItem_Selected[i].m_List_PTMMeasureData[j].m_Measured_DataY_Positive, j, (i * 2 + 2));
             }
         }
 
@@ -337,10 +337,10 @@ public partial class MainFrame : Form {
 
             for (int j = 0; j < Temp_cell.Length; j++) {
                 if (j == 0) {
-                    Temp_cell[0] = string.Format("{0:0.0}", array.GetValue(i, 0));
+                    Temp_cell[0] = string.Format("{0:0.0}", GridValues.GetValue(i, 0));
                 }
                 else { 
-                    Temp_cell[j] = string.Format("{0:0.00}", array.GetValue(i, j));
+                    Temp_cell[j] = string.Format("{0:0.00}", GridValues.GetValue(i, j));
                 }
             }
 
@@ -390,16 +390,16 @@ public partial class MainFrame : Form {
                 m_ListPTMDataItem_Selected[i].CaculateDisplacementAll(m_StandardPTMDataItem);
             }
 
-            Array array = Array.CreateInstance(typeof(float), m_ListPTMDataItem_Selected[0].m_Readings, dataGridView1.Columns.Count);
+            Array GridValues = Array.CreateInstance(typeof(float), m_ListPTMDataItem_Selected[0].m_Readings, dataGridView1.Columns.Count);
 
             for (int i = 0; i < m_ListPTMDataItem_Selected.Count; i++) {
                 for (int j = 0; j < m_ListPTMDataItem_Selected[i].m_List_DisplacementAll.Count; j++) {
                     if (i == 0) {
-                        array.SetValue(m_ListPTMDataItem_Selected[0].m_List_DisplacementAll[j].m_Measured_HoleDepth, j, 0);
+                        GridValues.SetValue(m_ListPTMDataItem_Selected[0].m_List_DisplacementAll[j].m_Measured_HoleDepth, j, 0);
                     }
   
-                    array.SetValue(m_ListPTMDataItem_Selected[i].m_List_DisplacementAll[j].m_Measured_Data_X, j, (i * 2 + 1));
-                    array.SetValue(m_ListPTMDataItem_Selected[i].m_List_DisplacementAll[j].m_Measured_Data_Y, j, (i * 2 + 2));
+                    GridValues.SetValue(m_ListPTMDataItem_Selected[i].m_List_DisplacementAll[j].m_Measured_Data_X, j, (i * 2 + 1));
+                    GridValues.SetValue(m_ListPTMDataItem_Selected[i].m_List_DisplacementAll[j].m_Measured_Data_Y, j, (i * 2 + 2));
                 }
             }
 
@@ -408,10 +408,10 @@ public partial class MainFrame : Form {
 
                 for (int j = 0; j < Temp_cell.Length; j++) {
                     if (j == 0) {
-                        Temp_cell[0] = string.Format("{0:0.0}", array.GetValue(i, 0));
+                        Temp_cell[0] = string.Format("{0:0.0}", GridValues.GetValue(i, 0));
                     }
                     else {
-                        Temp_cell[j] = string.Format("{0:0.00}", array.GetValue(i, j));
+                        Temp_cell[j] = string.Format("{0:0.00}", GridValues.GetValue(i, j));
                     }
                 }
 
@@ -567,7 +567,7 @@ public partial class MainFrame : Form {
             return;
         }
         m_ShowDataType_SelectIndex = cbBShowDataType.SelectedIndex;
-        ShowDateTypeExplain(m_ShowDataType_SelectIndex);
+        ShowDataTypeExplain(m_ShowDataType_SelectIndex);
 
         // The calculation order matters only for the cumulative kinds
         bool IsCumulative = (m_ShowDataType_SelectIndex == (int)ShowDataType.OFFSET_ALL) || (m_ShowDataType_SelectIndex == (int)ShowDataType.DISPLACEMENT_ALL);
@@ -582,7 +582,7 @@ public partial class MainFrame : Form {
             return;
         }
         m_CalculationOrder_SelectIndex = cbBCalculationOrder.SelectedIndex;
-        ShowDateTypeExplain(cbBShowDataType.SelectedIndex);
+        ShowDataTypeExplain(cbBShowDataType.SelectedIndex);
         UpdateTheIplotAndDataGridView();
     }
 

@@ -296,25 +296,25 @@ namespace PortableTiltMeter
                 if (m_RootDirectoryInfo != null)
                 {
                     int count, start;
-                    int pos_start = -1;
+                    int NextNumber = -1;
 
                     string FullPath;
 
-                    int flags = 0;
-                    string Convert_value;
+                    int DirectoryType = 0;
+                    string StartName;
 
-                    Convert_value = ConvertPathToProOrHoleNumber(txtProjectNumber_Start.Text, ref flags, ref pos_start);
+                    StartName = ConvertPathToProOrHoleNumber(txtProjectNumber_Start.Text, ref DirectoryType, ref NextNumber);
                     count = Convert.ToInt32(txtProjectCount.Text);
 
                     toolStripStatusLabel1.Text = m_SystemLanguage.m_MainFrameLanguage.m_FileOperate_Running;
                     this.Refresh();
 
-                    if (Convert_value != "" && count > 0)
+                    if (StartName != "" && count > 0)
                     {
                         do
                         {
-                            start = pos_start;
-                            pos_start++;
+                            start = NextNumber;
+                            NextNumber++;
 
                             FullPath = m_RootDirectoryInfo.FullName + string.Format("A{0:D3}", start);
 
@@ -353,7 +353,7 @@ namespace PortableTiltMeter
 
             if (ArraySelectedFileFullPath.Length != 0)
             {
-                int RefreWhere = 0;
+                int DirectoryNumber = 0;
                 List<DirectoryInfo> ListDelPath = new List<DirectoryInfo>();
 
                 #region--Getting deleted directorys--
@@ -363,11 +363,11 @@ namespace PortableTiltMeter
 
                     if (temp_DirectoryInfo.Exists)
                     {
-                        int flag = 0;
+                        int DirectoryType = 0;
 
-                        string temp_ProNumber = ConvertPathToProOrHoleNumber(temp_DirectoryInfo.Name, ref flag, ref RefreWhere);
+                        string temp_ProNumber = ConvertPathToProOrHoleNumber(temp_DirectoryInfo.Name, ref DirectoryType, ref DirectoryNumber);
 
-                        if (flag == 1 && temp_ProNumber != "")
+                        if (DirectoryType == 1 && temp_ProNumber != "")
                         {
                             ListDelPath.Add(temp_DirectoryInfo);
                         }
@@ -444,17 +444,17 @@ namespace PortableTiltMeter
             float MeasureDepth = Convert.ToSingle(txtMeasureDepth.Text);
             float MeasureSpacing = Convert.ToSingle(txtMeasureSpacing.Text);
 
-            int flag = 0;
-            int pos = 0;
+            int DirectoryType = 0;
+            int DirectoryNumber = 0;
 
             if (MeasureDepth <= 0)
             {
                 using (MyMessageBox temp_MyMessageBox = new MyMessageBox())
                 {
-                    MainFrameLanguage temp_str = m_SystemLanguage.m_MainFrameLanguage;
+                    MainFrameLanguage Language = m_SystemLanguage.m_MainFrameLanguage;
         
-                    temp_MyMessageBox.Show(temp_str.m_Input_WrongMeasureDepth_Msg,
-                                                temp_str.m_Input_WrongFormat_TitleMsg,
+                    temp_MyMessageBox.Show(Language.m_Input_WrongMeasureDepth_Msg,
+                                                Language.m_Input_WrongFormat_TitleMsg,
                                                     ButtonType.OK, m_LanguageType);
                 }
             }
@@ -476,14 +476,14 @@ namespace PortableTiltMeter
                         if (SelectIndex >= 0)
                         {
                             // 根据已选取的工程文件夹路径生成对应钻孔文件夹名称
-                            ConvertPathToProOrHoleNumber(m_ListDirectoryInfo[SelectIndex].Name, ref flag, ref pos);
+                            ConvertPathToProOrHoleNumber(m_ListDirectoryInfo[SelectIndex].Name, ref DirectoryType, ref DirectoryNumber);
 
-                            if (flag == 0)
+                            if (DirectoryType == 0)
                             {
                                 ShowOperationSkipMsg();
                                 return;
                             }
-                            else if (flag == 1)
+                            else if (DirectoryType == 1)
                             {
                                 OnFilesListDoubleClick(sender, e);
                             }
@@ -500,13 +500,13 @@ namespace PortableTiltMeter
                         if (m_SelectedTreeNode != null)
                         {
                             // 根据已选取的工程节点名称,在该工程中创建对应钻孔文件夹
-                            ConvertPathToProOrHoleNumber(m_SelectedTreeNode.Text, ref flag, ref pos);
+                            ConvertPathToProOrHoleNumber(m_SelectedTreeNode.Text, ref DirectoryType, ref DirectoryNumber);
 
-                            if (flag == 2)
+                            if (DirectoryType == 2)
                             {
                                 OnBtnLastGradeClick(sender, e);
                             }
-                            else if (flag == 0)
+                            else if (DirectoryType == 0)
                             {
                                 ShowOperationSkipMsg();
                                 return;
@@ -522,9 +522,9 @@ namespace PortableTiltMeter
                     if (m_SelectedTreeNode != null)
                     {
                         // 根据已选取的工程节点名称,在该工程中创建对应钻孔文件夹
-                        ConvertPathToProOrHoleNumber(m_SelectedTreeNode.Text, ref flag, ref pos);
+                        ConvertPathToProOrHoleNumber(m_SelectedTreeNode.Text, ref DirectoryType, ref DirectoryNumber);
 
-                        if (flag == 1)
+                        if (DirectoryType == 1)
                         {
                             ConvertPath = TranslateNodeTextToFilePath(@"NullPtrParam");
                             if (ConvertPath == "")
@@ -570,10 +570,10 @@ namespace PortableTiltMeter
                 {
                     using (MyMessageBox temp_MyMessageBox = new MyMessageBox())
                     {
-                        MainFrameLanguage temp_str = m_SystemLanguage.m_MainFrameLanguage;
+                        MainFrameLanguage Language = m_SystemLanguage.m_MainFrameLanguage;
 
-                        temp_MyMessageBox.Show(temp_str.m_Input_WrongMeasureSpacing_Msg,
-                                                    temp_str.m_Input_WrongFormat_TitleMsg,
+                        temp_MyMessageBox.Show(Language.m_Input_WrongMeasureSpacing_Msg,
+                                                    Language.m_Input_WrongFormat_TitleMsg,
                                                         ButtonType.OK, m_LanguageType);
                     }
                 }
@@ -588,8 +588,8 @@ namespace PortableTiltMeter
             toolStripStatusLabel1.Text = m_SystemLanguage.m_MainFrameLanguage.m_FileOperate_Running;
             this.Refresh();
 
-            int flag = 0;
-            int pos = 0;
+            int DirectoryType = 0;
+            int DirectoryNumber = 0;
 
             if (m_ControlFoucsType == ControlFoucsType.FilesListFocus)
             {
@@ -601,9 +601,9 @@ namespace PortableTiltMeter
                 if (index >= 0)
                 {
                     // 根据已选取的钻孔文件夹路径(全路径)生成对应告知命令向文件路径
-                    ConvertPathToProOrHoleNumber(m_ListDirectoryInfo[index].Name, ref flag, ref pos);
+                    ConvertPathToProOrHoleNumber(m_ListDirectoryInfo[index].Name, ref DirectoryType, ref DirectoryNumber);
 
-                    if (flag == 0 || flag == 1)
+                    if (DirectoryType == 0 || DirectoryType == 1)
                     {
                         ShowOperationSkipMsg();
                         return;
@@ -633,9 +633,9 @@ namespace PortableTiltMeter
                 if (m_SelectedTreeNode != null)
                 {
                     // 根据已选取的钻孔树节点名称生成对应的文件路径
-                    ConvertPathToProOrHoleNumber(m_SelectedTreeNode.Text, ref flag, ref pos);
+                    ConvertPathToProOrHoleNumber(m_SelectedTreeNode.Text, ref DirectoryType, ref DirectoryNumber);
 
-                    if (flag == 0 || flag == 1)
+                    if (DirectoryType == 0 || DirectoryType == 1)
                     {
                         ShowOperationSkipMsg();
                         return;
@@ -707,7 +707,7 @@ namespace PortableTiltMeter
 
             if (ArraySelectedFileFullPath.Length != 0)
             {
-                int RefreWhere = 0;
+                int DirectoryNumber = 0;
                 List<DirectoryInfo> ListDelPath = new List<DirectoryInfo>();
 
                 #region--Getting deleted directorys--
@@ -717,11 +717,11 @@ namespace PortableTiltMeter
 
                     if (temp_DirectoryInfo.Exists)
                     {
-                        int flag = 0;
+                        int DirectoryType = 0;
 
-                        string temp_HoleNumber = ConvertPathToProOrHoleNumber(temp_DirectoryInfo.Name, ref flag, ref RefreWhere);
+                        string temp_HoleNumber = ConvertPathToProOrHoleNumber(temp_DirectoryInfo.Name, ref DirectoryType, ref DirectoryNumber);
 
-                        if (flag == 2 && temp_HoleNumber != "")
+                        if (DirectoryType == 2 && temp_HoleNumber != "")
                         {
                             ListDelPath.Add(temp_DirectoryInfo);
                         }
@@ -810,17 +810,17 @@ namespace PortableTiltMeter
             float MeasureDepth = Convert.ToSingle(txtMeasureDepth.Text);
             float MeasureSpacing = Convert.ToSingle(txtMeasureSpacing.Text);
 
-            int flag = 0;
-            int pos = 0;
+            int DirectoryType = 0;
+            int DirectoryNumber = 0;
 
             if (MeasureDepth <= 0)
             {
                 using (MyMessageBox temp_MyMessageBox = new MyMessageBox())
                 {
-                    MainFrameLanguage temp_str = m_SystemLanguage.m_MainFrameLanguage;
+                    MainFrameLanguage Language = m_SystemLanguage.m_MainFrameLanguage;
         
-                    temp_MyMessageBox.Show(temp_str.m_Input_WrongMeasureDepth_Msg,
-                                                temp_str.m_Input_WrongFormat_TitleMsg,
+                    temp_MyMessageBox.Show(Language.m_Input_WrongMeasureDepth_Msg,
+                                                Language.m_Input_WrongFormat_TitleMsg,
                                                     ButtonType.OK, m_LanguageType);
                 }
             }
@@ -841,13 +841,13 @@ namespace PortableTiltMeter
                         if (index >= 0)
                         {
                             // 根据已选取的告知命令向文件路径生成对应钻孔文件夹名称
-                            ConvertPathToProOrHoleNumber(m_ListDirectoryInfo[index].Name, ref flag, ref pos);
+                            ConvertPathToProOrHoleNumber(m_ListDirectoryInfo[index].Name, ref DirectoryType, ref DirectoryNumber);
 
-                            if (flag == 2)
+                            if (DirectoryType == 2)
                             {
                                 OnFilesListDoubleClick(sender, e);
                             }
-                            else if (!(flag == 0 && m_ListDirectoryInfo[index].Name == @"Config.zc"))
+                            else if (!(DirectoryType == 0 && m_ListDirectoryInfo[index].Name == @"Config.zc"))
                             {
                                 ShowOperationSkipMsg();
                                 return;
@@ -865,9 +865,9 @@ namespace PortableTiltMeter
                         if (m_SelectedTreeNode != null)
                         {
                             // 根据已选取的钻孔树节点名称生成对应的文件路径
-                            ConvertPathToProOrHoleNumber(m_SelectedTreeNode.Text, ref flag, ref pos);
+                            ConvertPathToProOrHoleNumber(m_SelectedTreeNode.Text, ref DirectoryType, ref DirectoryNumber);
 
-                            if (flag == 0 || flag == 1)
+                            if (DirectoryType == 0 || DirectoryType == 1)
                             {
                                 ShowOperationSkipMsg();
                                 return;
@@ -883,9 +883,9 @@ namespace PortableTiltMeter
                     if (m_SelectedTreeNode != null)
                     {
                         // 根据已选取的钻孔树节点名称生成对应的文件路径
-                        ConvertPathToProOrHoleNumber(m_SelectedTreeNode.Text, ref flag, ref pos);
+                        ConvertPathToProOrHoleNumber(m_SelectedTreeNode.Text, ref DirectoryType, ref DirectoryNumber);
 
-                        if (flag == 2)
+                        if (DirectoryType == 2)
                         {
                             ConvertPath = TranslateNodeTextToFilePath(@"NullPtrParam");
                             if (ConvertPath == "")
@@ -919,10 +919,10 @@ namespace PortableTiltMeter
                 {
                     using (MyMessageBox temp_MyMessageBox = new MyMessageBox())
                     {
-                        MainFrameLanguage temp_str = m_SystemLanguage.m_MainFrameLanguage;
+                        MainFrameLanguage Language = m_SystemLanguage.m_MainFrameLanguage;
 
-                        temp_MyMessageBox.Show(temp_str.m_Input_WrongMeasureSpacing_Msg,
-                                                    temp_str.m_Input_WrongFormat_TitleMsg,
+                        temp_MyMessageBox.Show(Language.m_Input_WrongMeasureSpacing_Msg,
+                                                    Language.m_Input_WrongFormat_TitleMsg,
                                                         ButtonType.OK, m_LanguageType);
                     }
                 }
@@ -948,15 +948,15 @@ namespace PortableTiltMeter
         /// </summary>
         private void OntxtProjectNumber_CurrentTextChanged(object sender, EventArgs e)
         {
-            int pos = -1;
-            int Conver_Value = 0;
+            int DirectoryNumber = -1;
+            int DirectoryType = 0;
             
-            ConvertPathToProOrHoleNumber(txtProjectNumber_Current.Text, ref Conver_Value, ref pos);
+            ConvertPathToProOrHoleNumber(txtProjectNumber_Current.Text, ref DirectoryType, ref DirectoryNumber);
             
-            if (Conver_Value == 1 && pos >= 0)
+            if (DirectoryType == 1 && DirectoryNumber >= 0)
             {
-                pos++;
-                txtProjectNumber_Start.Text = string.Format("A{0:D3}", pos);
+                DirectoryNumber++;
+                txtProjectNumber_Start.Text = string.Format("A{0:D3}", DirectoryNumber);
             }
             else
             {
@@ -969,15 +969,15 @@ namespace PortableTiltMeter
         /// </summary>
         private void OntxtHoleNumber_CurrentTextChanged(object sender, EventArgs e)
         {
-            int pos = -1;
-            int Conver_Value = 0;
+            int DirectoryNumber = -1;
+            int DirectoryType = 0;
 
-            ConvertPathToProOrHoleNumber(txtHoleNumber_Current.Text, ref Conver_Value, ref pos);
+            ConvertPathToProOrHoleNumber(txtHoleNumber_Current.Text, ref DirectoryType, ref DirectoryNumber);
             
-            if (Conver_Value == 2 && pos >= 0)
+            if (DirectoryType == 2 && DirectoryNumber >= 0)
             {
-                pos++;
-                txtHoleNumber_Start.Text = string.Format("P{0:D3}", pos);
+                DirectoryNumber++;
+                txtHoleNumber_Start.Text = string.Format("P{0:D3}", DirectoryNumber);
             }
             else
             {
@@ -1001,22 +1001,22 @@ namespace PortableTiltMeter
             if (m_IsPTMDeviceSelected)
             {
                 int count, start;
-                int pos_start = -1;
+                int NextNumber = -1;
 
                 string FullPath;
 
-                int flags = 0;
-                string Convert_value;
+                int DirectoryType = 0;
+                string StartName;
 
-                Convert_value = ConvertPathToProOrHoleNumber(txtHoleNumber_Start.Text, ref flags, ref pos_start);
+                StartName = ConvertPathToProOrHoleNumber(txtHoleNumber_Start.Text, ref DirectoryType, ref NextNumber);
                 count = Convert.ToInt32(txtHoleCount.Text);
 
-                if (Convert_value != "" && count > 0)
+                if (StartName != "" && count > 0)
                 {
                     do
                     {
-                        start = pos_start;
-                        pos_start++;
+                        start = NextNumber;
+                        NextNumber++;
 
                         FullPath = ProjectFullPathParam + @"\" + string.Format("P{0:D3}", start);
 

@@ -28,7 +28,7 @@ namespace PortableTiltMeter {
         /// </summary>
         private void LoadTreeView() {
             //添加逻辑再盘
-            DriveInfo ChooseDe;
+            DriveInfo DriveInformation;
             string[] DriveArray = Environment.GetLogicalDrives();
             m_RootDirectoryInfo = new System.IO.DirectoryInfo(Environment.GetFolderPath(System.Environment.SpecialFolder.System) + Path.DirectorySeparatorChar);
             m_RootDirectoryInfo = m_RootDirectoryInfo.Root;
@@ -61,17 +61,17 @@ namespace PortableTiltMeter {
 
             foreach (string Drive in DriveArray) {
                 //功能主要将得到盘符和盘卷标体现在界面卜.
-                ChooseDe = new DriveInfo(Drive);
-                string DriveName = ChooseDe.Name.EndsWith(Path.DirectorySeparatorChar.ToString()) ? ChooseDe.Name : ChooseDe.Name + Path.DirectorySeparatorChar;
-                if (ChooseDe.IsReady == true)  {
-                    RootTreeNode = new TreeNode(ChooseDe.VolumeLabel + "(" + ChooseDe.Name.Split('\\')[0] + ")");
+                DriveInformation = new DriveInfo(Drive);
+                string DriveName = DriveInformation.Name.EndsWith(Path.DirectorySeparatorChar.ToString()) ? DriveInformation.Name : DriveInformation.Name + Path.DirectorySeparatorChar;
+                if (DriveInformation.IsReady == true)  {
+                    RootTreeNode = new TreeNode(DriveInformation.VolumeLabel + "(" + DriveInformation.Name.Split('\\')[0] + ")");
                 } else {
-                    RootTreeNode = new TreeNode(ChooseDe.DriveType.ToString() + "(" + ChooseDe.Name.Split('\\')[0] + ")");
+                    RootTreeNode = new TreeNode(DriveInformation.DriveType.ToString() + "(" + DriveInformation.Name.Split('\\')[0] + ")");
                 }
                 RootTreeNode.Name = DriveName;
                 RootTreeNode.Tag = RootTreeNode.Name;
                 //此处通过盘类型给树节点定义不同的图片
-                switch (ChooseDe.DriveType) {
+                switch (DriveInformation.DriveType) {
                     case System.IO.DriveType.Removable :
                         // 移动磁盘
                         RootTreeNode.ImageIndex = 7;
@@ -89,9 +89,9 @@ namespace PortableTiltMeter {
                         RootTreeNode.ImageIndex = 3;
                         RootTreeNode.SelectedImageIndex = 10;
 
-                        if (ChooseDe.Name.Split(':')[0] == Environment.SystemDirectory.Split(':')[0]) {
-                            if (ChooseDe.VolumeLabel == "") {
-                                RootTreeNode.Text = m_SystemLanguage.m_MainFrameLanguage.m_DirectoryTree_MySystemDisk + "(" + ChooseDe.Name.Split('\\')[0] + ")";
+                        if (DriveInformation.Name.Split(':')[0] == Environment.SystemDirectory.Split(':')[0]) {
+                            if (DriveInformation.VolumeLabel == "") {
+                                RootTreeNode.Text = m_SystemLanguage.m_MainFrameLanguage.m_DirectoryTree_MySystemDisk + "(" + DriveInformation.Name.Split('\\')[0] + ")";
                             }
                             RootTreeNode.ImageIndex = 8;
                             RootTreeNode.SelectedImageIndex = 15;
