@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 /// <summary>
@@ -14,7 +13,7 @@ public class ListViewItemComparer : IComparer//自动创建此类
 {
     private int col;
     private bool m_IsOrderNormal;//定义一个标记，表示是否是正序
-    public ListViewItemComparer(int column, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool IsOrderNormal) //构造函数，这个构造函数是可选的
+    public ListViewItemComparer(int column, bool IsOrderNormal) //构造函数，这个构造函数是可选的
     {
         col = column;
         m_IsOrderNormal = IsOrderNormal;

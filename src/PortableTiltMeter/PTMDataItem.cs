@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 namespace PortableTiltMeter
 {
     public class PTMDataItem
@@ -178,13 +177,11 @@ namespace PortableTiltMeter
             }
         }
 
-        [return: MarshalAsAttribute(UnmanagedType.U1)]
         public Boolean IsDataDamaged()
         {
             return m_IsDataDamaged;
         }
 
-        [return: MarshalAsAttribute(UnmanagedType.U1)]
         public Boolean IsDataReSort()
         {
             return m_IsDataReSort;
@@ -198,7 +195,6 @@ namespace PortableTiltMeter
         {
             return m_CalculationOrder;
         }
-        [return: MarshalAsAttribute(UnmanagedType.U1)]
         public Boolean ResortTheList_PTMMeasureData()
         {
             if (m_List_PTMMeasureData.Count < 2)
@@ -440,7 +436,6 @@ namespace PortableTiltMeter
             }
         }
 
-        [return: MarshalAsAttribute(UnmanagedType.U1)]
         public Boolean IsDataLengthMatch()
         {
             return m_IsDataLengthMatch;
@@ -655,7 +650,6 @@ namespace PortableTiltMeter
             }
         }
 
-        [return: MarshalAsAttribute(UnmanagedType.U1)]
         public Boolean CompareParam(PTMDataItem item)
         {
             Boolean Result = true;
