@@ -8,16 +8,13 @@ using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
 
-// Using Excel
 using Excel = Microsoft.Office.Interop.Excel;
 
 
-// Define the namespace PortableTiltMeter, and all the codes in this file will be define in the namespace.
 namespace PortableTiltMeter
 {
     public partial class MainFrame : Form
     {
-        // Define a const string
         private const string STR_NewLine = "\r\n";
 
         private void ModifyHoleConfigurationFile(string ProjectFullPathParam)
