@@ -18,10 +18,9 @@ public class Database : IDisposable
 
     private void ReleaseConnection()
     {
-        IDisposable connection = m_db;
-        if (connection != null)
+        if (m_db != null)
         {
-            connection.Dispose();
+            m_db.Dispose();
         }
     }
     public SQLiteConnection GetDB()
@@ -340,10 +339,9 @@ public class Database : IDisposable
     {
         if (Disposing)
         {
-             IDisposable disposable = m_db;
-            if (disposable != null)
+            if (m_db != null)
             {
-                disposable.Dispose();
+                m_db.Dispose();
             }
 
 
